@@ -1,0 +1,338 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+namespace DotNetBarPro
+{
+    public class NumberTextBox : TextBox
+    {
+        private ToolTip toolTip;
+        private IContainer components;
+        /// <summary>
+        /// When true, OnKeyPress marks the next character handled so it is never inserted; true
+        /// means block, false means let through.
+        /// </summary>
+        protected bool isAllowKeyPress;
+        private Timer timerJudge;
+
+        private double maxValue = double.MaxValue;
+        [Description("输入数字的最大值")]
+        public double MaxValue
+        {
+            get { return maxValue; }
+            set { maxValue = value; }
+        }
+
+        private double minValue = double.MinValue;
+        [Description("输入数字的最小值")]
+        public double MinValue
+        {
+            get { return minValue; }
+            set { minValue = value; }
+        }
+
+        private bool isNegativeEnable = true;
+        [Description("是否允许为负数:如果为True,则可以为负数,否则只能是正数")]
+        public bool IsNegativeEnable
+        {
+            get { return isNegativeEnable; }
+            set { isNegativeEnable = value; }
+        }
+
+        #region 构造函数
+        public NumberTextBox()
+        {
+            InitializeComponent();
+            // Set before TextChanged is hooked, so the initial value does not start the validation
+            // timer.
+            Text = "0";
+            TextChanged += new EventHandler(NumberTextBox_TextChanged);
+        }
+        #endregion
+
+        private void NumberTextBox_TextChanged(object sender, EventArgs e)
+        {
+            // Turning the timer off and on again restarts its 1000 ms interval, so validation runs
+            // one second after the last edit rather than on every keystroke.
+            timerJudge.Enabled = false;
+            timerJudge.Enabled = true;
+        }
+
+        /// <summary>
+        /// 发生击键时发生。按键已在KeyDown中被拦截时不输入该字符
+        /// </summary>
+        /// <param name="e"></param>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (isAllowKeyPress)
+            {
+                e.Handled = true;
+            }
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            #region 失去焦点处理
+            // Half-typed values left on leaving focus are turned into "0" before parsing.
+            if (this.Text.ToString().Trim() == "" || this.Text == "." || this.Text == "-" || this.Text == "-0" || this.Text == "-0.0" || this.Text == "-0")
+            {
+                Text = "0";
+            }
+            if (this.Text.ToString().IndexOf('.') == 0 && this.Text.Length > 1)
+            {
+                this.Text = "0" + this.Text;
+            }
+
+            // Adds the missing zero after the sign, for example "-.25" becomes "-0.25".
+            if (this.Text.Trim().IndexOf("-.") != -1 && this.Text.Length > 3)
+            {
+                this.Text = this.Text.Insert(1, "0");
+            }
+
+            double dblNum;
+            try
+            {
+                dblNum = Convert.ToDouble(Text.Trim());
+                // Writing the parsed value back normalises the text, for example "007" becomes
+                // "7".
+                Text = dblNum.ToString();
+            }
+            catch
+            {
+                toolTip.Show("", this, 0);
+                toolTip.Show(Language.Content_NumberError, this, 1000);
+                Text = "0";
+                SelectionStart = 0;
+                SelectionLength = 1;
+                return;
+            }
+
+            if (dblNum > maxValue || dblNum < minValue)
+            {
+                toolTip.Show("", this, 0);
+                toolTip.Show(Language.Content_NumberOutofRange + MinValue + "～" + MaxValue, this, 1000);
+                // An out-of-range value is reset to MinValue, not to the nearer bound.
+                Text = minValue.ToString();
+                // Selecting the first character lets the next keystroke replace the reset value.
+                SelectionStart = 0;
+                SelectionLength = 1;
+                return;
+            }
+            //是否能含有负数
+            if (!isNegativeEnable && dblNum < 0)
+            {
+                toolTip.Show("", this, 0);
+                toolTip.Show(Language.Content_NumberError, this, 1000);
+                Text = "0";
+                SelectionStart = 0;
+                SelectionLength = 1;
+                return;
+            }
+                #endregion
+            // base.OnLeave runs only when the value passed every check; each failing branch
+            // returns before it.
+            base.OnLeave(e);
+        
+        }
+
+        //文本框按键处理
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            //修复alt组合键进入编辑框的问题
+            if (e.KeyValue.Equals(18) || (e.KeyValue >= 112 && e.KeyValue <= 123) || e.KeyValue == 145 || e.KeyValue == 45
+                || e.KeyValue == 36 || e.KeyValue == 33 || e.KeyValue == 34 || e.KeyValue == 16 || e.KeyValue == 20)
+            {
+                // These keys leave the text unchanged, and the early return skips base.OnKeyDown
+                // and Refresh.
+                isAllowKeyPress = false;
+                return;
+            }
+
+            #region 禁止重写中文输入
+            Rectangle commonEditor = new Rectangle(new Point(0, 0), new System.Drawing.Size(this.Width, this.Height));
+            Point lastcursor = this.PointToClient(Cursor.Position);
+            if (commonEditor.Contains(lastcursor))
+            {
+                Point tempcursor = this.PointToScreen(new Point(0, 0));
+                // Moves the mouse pointer one pixel past the box's bottom-right corner whenever it
+                // is over the box during a key press.
+                Cursor.Position = new Point(tempcursor.X + this.Width + 1, tempcursor.Y + this.Height + 1);
+            }
+            #endregion
+
+            #region Delete、退格、方向键直接放行
+            if (e.KeyValue == 46 || e.KeyValue == 8 || e.KeyValue == 39 || e.KeyValue == 37
+                || e.KeyValue == 38 || e.KeyValue == 40 || e.KeyValue == 39)
+            {
+                isAllowKeyPress = false;
+                return;
+            }
+            #endregion
+            if (e.KeyValue == 189 || e.KeyValue == 109)
+            {
+                #region 负号
+                if (isNegativeEnable)
+                {
+                    // A minus is always accepted into an empty box.
+                    if (Text == "")
+                    {
+                        isAllowKeyPress = false;
+                        return;
+                    }
+                    int minusSignIndex = Text.ToString().IndexOf('-');
+                    // Only one minus sign is allowed anywhere in the text.
+                    if (minusSignIndex != -1)
+                    {
+                        toolTip.Show("", this, 0);
+                        toolTip.Show(Language.Content_MinusSignExisted, this, 1000);
+                        isAllowKeyPress = true;
+                        return;
+                    }
+                    isAllowKeyPress = false;
+                    return;
+                }
+                else
+                {
+                    // With negatives disabled the minus is blocked without a tooltip.
+                    isAllowKeyPress = true;
+                }
+                #endregion
+            }
+            else
+            {
+                #region 数值小键盘处理
+
+                // Any Ctrl combination passes, so copy and paste work; pasted text is checked
+                // later by the timer.
+                if (((e.KeyValue >= 96 && e.KeyValue <= 105) || e.KeyValue.Equals(110) || e.Control
+                    || (e.Control && e.KeyValue.Equals(67))
+                    || (e.Control && e.KeyValue.Equals(86))
+                    || e.KeyValue == 8 || (e.KeyValue >= 48 && e.KeyValue <= 57) || e.KeyValue.Equals(8) || e.KeyValue.Equals(190)
+                    || e.KeyValue.Equals(13) || e.KeyValue.Equals(46)))
+                {
+                    #region 负号之前的数字输入处理
+                    int caretIndex = this.SelectionStart;
+                    int intMinusIndex = this.Text.ToString().IndexOf('-');
+                    int selectlenght = this.SelectedText.Length;
+
+                    //光标位于负号之前且未选中文本时不允许输入
+                    if (caretIndex == 0 && intMinusIndex != -1 && selectlenght == 0)
+                    {
+                        if (!e.KeyValue.Equals(39) && !e.KeyValue.Equals(40))
+                        {
+                            toolTip.Show("", this, 0);
+                            toolTip.Show(Language.Content_DontInputnumber, this, 1000);
+                        }
+                        isAllowKeyPress = true;
+                    }
+                    else
+                    {
+                        isAllowKeyPress = false;
+                    }
+                    #endregion
+                }
+                else
+                {
+                    isAllowKeyPress = true;
+                    toolTip.Show("", this, 0);
+                    toolTip.Show(Language.Content_Onlynumbersallowed, this, 1000);
+                }
+
+                #endregion
+            }
+            #region 点号
+            // The point keys also pass the digit branch above; this block then decides for them,
+            // allowing a point only if the text has none yet.
+            if (e.KeyValue.Equals(190) || e.KeyValue.Equals(110))
+            {
+                int intDecimalIndex = this.Text.ToString().IndexOf('.');
+                if (intDecimalIndex == -1)
+                {
+                    isAllowKeyPress = false;
+                    return;
+                }
+                toolTip.Show("", this, 0);
+                toolTip.Show(Language.Content_DecimalpointExisted, this, 1000);
+                isAllowKeyPress = true;
+                return;
+            }
+            #endregion
+            base.OnKeyDown(e);
+            Refresh();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
+            this.timerJudge = new System.Windows.Forms.Timer(this.components);
+            this.SuspendLayout();
+            // 
+            // toolTip
+            // 
+            this.toolTip.AutomaticDelay = 50;
+            this.toolTip.AutoPopDelay = 500;
+            this.toolTip.BackColor = System.Drawing.Color.White;
+            this.toolTip.ForeColor = System.Drawing.Color.Black;
+            this.toolTip.InitialDelay = 100;
+            this.toolTip.ReshowDelay = 0;
+            // 
+            // timerJudge
+            // 
+            this.timerJudge.Interval = 1000;
+            this.timerJudge.Tick += new System.EventHandler(this.timerJudge_Tick);
+            this.ResumeLayout(false);
+
+        }
+
+        private void timerJudge_Tick(object sender, EventArgs e)
+        {
+            #region 数字正确性判断
+            // Partial input is skipped without stopping the timer, so it is checked again each
+            // second until it parses.
+            if (this.Text == "" || this.Text == "-" || this.Text == "-0" || this.Text == "-0.")
+            {
+                return;
+            }
+            double dblNum;
+            try
+            {
+                dblNum = Convert.ToDouble(Text.Trim());
+            }
+            catch
+            {
+                toolTip.Show("", this, 0);
+                toolTip.Show(Language.Content_NumberError, this, 1000);
+                Text = "0";
+                SelectionStart = 0;
+                SelectionLength = 1;
+                return;
+            }
+
+            if (dblNum > maxValue || dblNum < minValue)
+            {
+                toolTip.Show("", this, 0);
+                toolTip.Show(Language.Content_NumberOutofRange + MinValue + "～" + MaxValue, this, 1000);
+                Text = minValue.ToString();
+                SelectionStart = 0;
+                SelectionLength = 1;
+                return;
+            }
+            //是否能含有负数
+            if (!isNegativeEnable && dblNum < 0)
+            {
+                toolTip.Show("", this, 0);
+                toolTip.Show(Language.Content_NumberError, this, 1000);
+                Text = "0";
+                SelectionStart = 0;
+                SelectionLength = 1;
+                return;
+            }
+            #endregion
+            // The timer stops only after a value passes every check.
+            timerJudge.Enabled = false;
+        }
+    }
+}
