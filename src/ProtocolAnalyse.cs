@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Text;
-using Caomaotech.ProtocolPackage;
 namespace DotNetBarPro
 {
     class ProtocolAnalyse

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using System.Resources;//International language
 using System.Media;
-using Edge.TabPage;
-using Edge.StartPage;
 using DevComponents.DotNetBar;
 
 namespace DotNetBarPro

@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.IO;
 using DevComponents.DotNetBar;
-using FormsControl;
 
 
 namespace DotNetBarPro

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 
 namespace DotNetBarPro
 {
