@@ -378,11 +378,10 @@ namespace DotNetBarPro
             // has no instance before that.
             this.cbComport.GotFocus += new EventHandler(cbComport_GotFocus);
 
-            string tempProductModel = MyFile.ReadIniData("CommSetting", "ProductModel", "IDD-216G", System.Environment.CurrentDirectory + "//New OBD Smart PCTool.ini");
+            string tempProductModel = MyFile.ReadIniData("CommSetting", "ProductModel", "IDD216G", System.Environment.CurrentDirectory + "//New OBD Smart PCTool.ini");
 
             // Only these three exact strings change the option panel. Any other value keeps the
-            // designer's visibility and leaves no model menu item checked. Note that the stored
-            // default is "IDD-216G", which matches none of them.
+            // designer's visibility and leaves no model menu item checked.
             if (tempProductModel == "IDD216G")
             {
                 //IDD 216G

@@ -149,6 +149,7 @@ namespace DevComponents.DotNetBar
         {
             base.Add(bar);
             bar.Manager = manager;
+            foreach (BaseItem item in bar.Items) item.Update();
             manager.Arrange();
         }
     }
