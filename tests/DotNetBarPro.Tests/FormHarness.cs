@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace DotNetBarPro.Tests
 {
@@ -15,6 +17,15 @@ namespace DotNetBarPro.Tests
     {
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), "dnbp-" + Guid.NewGuid().ToString("N"));
         protected frmMain Form;
+        protected Process Device;
+
+        /// <summary>Mono's registry, where the device stand-in registers COM3, is one folder a run.</summary>
+        protected static readonly string Registry = Path.Combine(Path.GetTempPath(), "dnbp-registry-" + Process.GetCurrentProcess().Id);
+
+        static FormHarness()
+        {
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Registry);
+        }
 
         protected FormHarness()
         {
@@ -42,10 +53,39 @@ namespace DotNetBarPro.Tests
             Form = null;
         }
 
+        /// <summary>Starts the device stand-in on a pseudo-terminal linked as COM3 in the working directory.</summary>
+        protected void StartDevice(string options = "")
+        {
+            string dir = Path.GetDirectoryName(typeof(FormHarness).Assembly.Location);
+            while (!File.Exists(Path.Combine(dir, "stubs", "device", "device.py"))) dir = Path.GetDirectoryName(dir);
+            Device = Process.Start(new ProcessStartInfo("python3", string.Format("\"{0}\" \"{1}\" \"{2}\" {3}",
+                Path.Combine(dir, "stubs", "device", "device.py"), Dir, Registry, options)) { UseShellExecute = false });
+            Assert.True(Wait(() => File.Exists(Path.Combine(Dir, "COM3"))), "COM3 is not there");
+        }
+
+        protected void StopDevice()
+        {
+            Device.Kill();
+            Device.WaitForExit();
+            Device = null;
+        }
+
+        /// <summary>What the device stand-in logged: each frame it received and sent, in hex.</summary>
+        protected string DeviceLog
+        {
+            get
+            {
+                string log = Path.Combine(Dir, "device.log");
+                using (FileStream f = new FileStream(log, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite))
+                    return new StreamReader(f).ReadToEnd();
+            }
+        }
+
         public virtual void Dispose()
         {
             if (Form != null && !Form.IsDisposed) Form.Close();
             Form = null;
+            if (Device != null) StopDevice();
             // frmMain_Load subscribes to this static event: let no closed form hear later frames.
             typeof(ProtocolAnalyse).GetField("OnUpdateParameter", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Environment.CurrentDirectory = Path.GetTempPath();
