@@ -151,8 +151,7 @@ namespace DotNetBarPro
         /// <returns></returns>
         public static string GenerateAlarmTemperature(bool bBeep, bool bEnable, string strThreshold)
         {
-            // An offset of 40 is added, so "85" becomes 125, sent as "7d00". The text is parsed as
-            // unsigned, so negative temperatures throw instead of mapping below 40.
+            // An offset of 40 is added, so "85" becomes 125, sent as "7d00", and "-40" becomes 0.
             string strCmdType;
             string strLength;
             string strData;
@@ -166,7 +165,7 @@ namespace DotNetBarPro
             if (bEnable)
                 nCmdPara |= 0x01;
 
-            strData = Coder.ConvertIntToHex(nCmdPara, 1, false) + Coder.ConvertIntToHex(System.Convert.ToUInt16(strThreshold) + 40, 2, true);
+            strData = Coder.ConvertIntToHex(nCmdPara, 1, false) + Coder.ConvertIntToHex(System.Convert.ToInt16(strThreshold) + 40, 2, true);
             strResult = strCmdType + strLength + strData;
 
             return (strResult);
