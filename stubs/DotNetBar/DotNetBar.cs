@@ -69,7 +69,10 @@ namespace DevComponents.DotNetBar
     {
         public bool NeedsLayout { get; set; }
 
-        /// <summary>Stacks the strips of the bars docked here, lower DockLine nearer the top.</summary>
+        /// <summary>
+        /// Stacks the strips of the bars docked here, lower DockLine nearer the top, and grows the
+        /// form by the height they take, so that the form's designed content keeps its room.
+        /// </summary>
         internal void Arrange(List<Bar> bars)
         {
             bars.Sort((a, b) => a.DockLine.CompareTo(b.DockLine));
@@ -79,6 +82,7 @@ namespace DevComponents.DotNetBar
                 Controls.SetChildIndex(bars[i].Strip, bars.Count - 1 - i);
                 if (bars[i].Visible) height += bars[i].Strip.PreferredSize.Height;
             }
+            if (Parent is Form) Parent.ClientSize = new Size(Parent.ClientSize.Width, Parent.ClientSize.Height + height - Height);
             Height = height;
         }
     }
