@@ -881,7 +881,7 @@ namespace DotNetBarPro
             try
             {
                 //Delegate
-                if (txtASCII.InvokeRequired == true)
+                if (this.InvokeRequired)
                 {
                     // To the UI thread
                     SetASCIITextCallback d = new SetASCIITextCallback(SetASCIIText);
@@ -923,7 +923,7 @@ namespace DotNetBarPro
             }
             try
             {
-                if (txtHEX.InvokeRequired == true)
+                if (this.InvokeRequired)
                 {
                     //Delegate
                     SetHEXTextCallback d = new SetHEXTextCallback(SetHEXText);

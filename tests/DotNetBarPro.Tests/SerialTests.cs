@@ -106,6 +106,8 @@ namespace DotNetBarPro.Tests
             string reply = DeviceLog.Split('\n').Single(l => l.Contains(" -> ")).Split(' ').Last();
             Assert.Equal(reply, Get<RichTextBox>("txtHEX").Text);
             Assert.StartsWith("@@", Get<RichTextBox>("txtASCII").Text);
+            // The hidden box is written on the form's own thread, which alone paints it.
+            Assert.False(Get<RichTextBox>("txtASCII").InvokeRequired);
             Assert.Equal("Receive:" + reply.Length / 2, Get<LabelItem>("lbReceive").Text);
             Assert.Equal("Send:" + request.Length / 2, Get<LabelItem>("lbSend").Text);
             Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d 4040", Get<RichTextBox>("txtSend").Text);
