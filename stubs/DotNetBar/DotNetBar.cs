@@ -123,23 +123,21 @@ namespace DevComponents.DotNetBar
         internal void OnMouseEnter(BaseItem item) { if (MouseEnter != null) MouseEnter(item, EventArgs.Empty); }
         internal void OnMouseLeave(BaseItem item) { if (MouseLeave != null) MouseLeave(item, EventArgs.Empty); }
 
-        /// <summary>Places every bar in the dock site of its side (the form itself when none is set).</summary>
+        /// <summary>Places every bar in the dock site of its side.</summary>
         internal void Arrange()
         {
             foreach (eDockSide side in new[] { eDockSide.Top, eDockSide.Bottom })
             {
                 DockSite site = side == eDockSide.Top ? TopDockSite : BottomDockSite;
-                List<Bar> bars = new List<Bar>();
-                foreach (Bar bar in Bars)
+                if (site == null) continue;
+                List<Bar> bars = Bars.FindAll(bar => bar.DockSide == side);
+                foreach (Bar bar in bars)
                 {
-                    if (bar.DockSide != side) continue;
-                    bars.Add(bar);
-                    Control parent = (Control)site ?? ParentForm;
-                    if (parent == null || bar.Strip.Parent == parent) continue;
-                    bar.Strip.Dock = site == null && side == eDockSide.Bottom ? DockStyle.Bottom : DockStyle.Top;
-                    parent.Controls.Add(bar.Strip);
+                    if (bar.Strip.Parent == site) continue;
+                    bar.Strip.Dock = DockStyle.Top;
+                    site.Controls.Add(bar.Strip);
                 }
-                if (site != null) site.Arrange(bars);
+                site.Arrange(bars);
             }
         }
     }
