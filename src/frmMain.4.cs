@@ -284,8 +284,9 @@ namespace DotNetBarPro
                     else
                     {
                         // A negative acknowledgement resends the same packet number instead of
-                        // advancing, so the device gets the packet again from the same offset.
-                        if (GlobalVar.nTotalPackNumber >= (CurPackNumber + 1))
+                        // advancing, so the device gets the packet again from the same offset; the
+                        // last packet goes again short and marked "01".
+                        if (GlobalVar.nTotalPackNumber - 1 > CurPackNumber)
                         {
                             buffer = new byte[512];
                             s.Seek(CurPackNumber * 512, SeekOrigin.Begin);

@@ -4,7 +4,8 @@
 Opens a pseudo-terminal, links it as COM3 in the folder it is given, registers COM3 under
 HKLM\\Hardware\\DeviceMap\\SerialComm in the Mono registry folder it is given, and answers the
 program's frames. Each frame it receives or sends, and any other bytes, go to device.log in that
-folder, in hex. The values that only a device has come from device.json beside this file.
+folder, in hex. The values that only a device has come from device.json beside this file. A
+firmware upgrade's image is kept as upgrade.bin in that folder.
 
 Frames: "4040", total length (2 bytes, low byte first), a 21-byte header, the command (2 bytes),
 the data, a CRC-16/X25 of all before it (low byte first), "0d0a".
@@ -39,8 +40,10 @@ def own_values(path):
 
 
 class Device:
-    def __init__(self, own, status, log):
+    def __init__(self, own, status, log, folder, refuse=None, silent=None):
         self.own, self.settings, self.status, self.log = own, {}, status, log
+        self.image_path, self.refuse, self.silent = os.path.join(folder, "upgrade.bin"), refuse, silent
+        self.crcs, self.packets = [], {}
 
     def write_log(self, what, data):
         self.log.write("%s %s %s\n" % (time.strftime("%H:%M:%S"), what, data.hex()))
@@ -72,7 +75,35 @@ class Device:
         if cmd == "3003":
             self.settings.clear()
             return frame("b003", seq + b"\x01")
+        if cmd == "5001":
+            # total packets (2 bytes), CRC blocks (2 bytes), then one CRC-16/X25 per 32768-byte block
+            count = int.from_bytes(data[22:24], "little")
+            self.crcs = [data[24 + 2 * i:26 + 2 * i] for i in range(count)]
+            self.packets = {}
+            return frame("d001", data[:4] + bytes(16) + b"\x01")
+        if cmd == "5002":
+            number = int.from_bytes(data[5:7], "little")
+            if self.silent is not None and number >= self.silent:
+                return None
+            if number == self.refuse:
+                self.refuse = None
+                return frame("d002", data[:4] + b"\x00" + data[5:7])
+            self.packets[number] = data[9:9 + int.from_bytes(data[7:9], "little")]
+            ack = frame("d002", data[:4] + b"\x01" + data[5:7])
+            if data[4] != 1:
+                return ack
+            self.send(ack)
+            image = b"".join(self.packets.get(i, b"") for i in range(number + 1))
+            with open(self.image_path, "wb") as f:
+                f.write(image)
+            blocks = [image[i:i + 32768] for i in range(0, len(image), 32768)]
+            good = [crc16_x25(b).to_bytes(2, "little") for b in blocks] == self.crcs
+            return frame("d001", data[:4] + bytes(16) + (b"\x02" if good else b"\x03"))
         return None
+
+    def send(self, reply):
+        os.write(self.fd, reply)
+        self.write_log("->", reply)
 
     def take(self, buf):
         """Handles the whole frames at the front of buf; returns what is left to wait for."""
@@ -102,8 +133,7 @@ class Device:
             self.write_log("<-", one)
             reply = self.answer(one[25:27].hex(), one[27:-4])
             if reply:
-                os.write(self.fd, reply)
-                self.write_log("->", reply)
+                self.send(reply)
         return buf
 
 
@@ -121,6 +151,8 @@ def main():
     p.add_argument("registry", help="the Mono registry folder (MONO_REGISTRY_PATH)")
     p.add_argument("--values", default=os.path.join(here, "device.json"), help="the device's own values")
     p.add_argument("--status", type=int, default=0, help="status answered to a set (non-zero refuses it)")
+    p.add_argument("--refuse-packet", type=int, help="upgrade packet number refused once")
+    p.add_argument("--silent-from", type=int, help="upgrade packet number from which it answers no more")
     args = p.parse_args()
 
     master, slave = pty.openpty()
@@ -132,7 +164,7 @@ def main():
     register(args.registry)
     signal.signal(signal.SIGTERM, lambda *a: sys.exit(0))
     with open(os.path.join(args.folder, "device.log"), "a") as log:
-        device = Device(own_values(args.values), args.status, log)
+        device = Device(own_values(args.values), args.status, log, args.folder, args.refuse_packet, args.silent_from)
         device.fd = master
         print("COM3 ->", os.ttyname(slave), flush=True)
         buf, since = b"", time.time()

@@ -125,8 +125,11 @@ namespace DotNetBarPro.Tests
             target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(target, new object[] { e });
         }
 
-        /// <summary>Runs the action and answers each message box it shows; returns their texts.</summary>
-        protected static List<string> Answer(Action action)
+        /// <summary>
+        /// Runs the action and answers each message box it shows, then, given a condition on the
+        /// texts so far, lets the form run until it holds; returns their texts.
+        /// </summary>
+        protected static List<string> Answer(Action action, Func<List<string>, bool> until = null)
         {
             List<string> texts = new List<string>();
             Timer timer = new Timer { Interval = 100 };
@@ -139,7 +142,11 @@ namespace DotNetBarPro.Tests
                 }
             };
             timer.Start();
-            try { action(); }
+            try
+            {
+                action();
+                if (until != null) Wait(() => until(texts), 20000);
+            }
             finally { timer.Stop(); timer.Dispose(); }
             return texts;
         }
