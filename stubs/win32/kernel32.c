@@ -75,13 +75,11 @@ long GetPrivateProfileString(const char *section, const char *key, const char *d
 {
     char *text = read_all(path), *start, *end, *section_end;
     const char *value = def ? def : "";
-    char *found = NULL;
     size_t n;
     if (size <= 0) { free(text); return 0; }
     if (text && section && key && find_key(text, section, key, &start, &end, &section_end)) {
         *end = 0;
-        found = trim(strchr(start, '=') + 1);
-        value = found;
+        value = trim(strchr(start, '=') + 1);
     }
     n = strlen(value);
     if (n > (size_t)size - 1) n = (size_t)size - 1;
@@ -96,22 +94,23 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
 {
     char *text = read_all(path), *start, *end, *section_end;
     FILE *f;
+    if (!value) value = "";
     if (!text || !section || !key) { free(text); return 0; }
     f = fopen(path, "wb");
     if (!f) { free(text); return 0; }
     if (find_key(text, section, key, &start, &end, &section_end)) {
         fwrite(text, 1, (size_t)(start - text), f);
-        fprintf(f, "%s=%s\n", key, value ? value : "");
+        fprintf(f, "%s=%s\n", key, value);
         fputs(end, f);
     } else if (section_end) {
         fwrite(text, 1, (size_t)(section_end - text), f);
         if (section_end > text && section_end[-1] != '\n') fputc('\n', f);
-        fprintf(f, "%s=%s\n", key, value ? value : "");
+        fprintf(f, "%s=%s\n", key, value);
         fputs(section_end, f);
     } else {
         fputs(text, f);
         if (*text && text[strlen(text) - 1] != '\n') fputc('\n', f);
-        fprintf(f, "[%s]\n%s=%s\n", section, key, value ? value : "");
+        fprintf(f, "[%s]\n%s=%s\n", section, key, value);
     }
     free(text);
     return fclose(f) == 0;

@@ -53,6 +53,15 @@ namespace DotNetBarPro.Tests
             Form = null;
         }
 
+        /// <summary>Starts the device stand-in with these options, then the form, and opens COM3 from the toolbar.</summary>
+        protected void Open(string deviceOptions = "")
+        {
+            StartDevice(deviceOptions);
+            Start();
+            Item("打开").PerformClick();
+            Assert.True(GlobalVar.SSCom.Opened);
+        }
+
         /// <summary>Starts the device stand-in on a pseudo-terminal linked as COM3 in the working directory.</summary>
         protected void StartDevice(string options = "")
         {

@@ -10,14 +10,6 @@ namespace DotNetBarPro.Tests
 {
     public class ParameterTests : FormHarness
     {
-        private void Open(string deviceOptions = "")
-        {
-            StartDevice(deviceOptions);
-            Start();
-            Item("打开").PerformClick();
-            Assert.True(GlobalVar.SSCom.Opened);
-        }
-
         private void Tick(params string[] boxes)
         {
             foreach (string box in boxes) Get<CheckBox>(box).Checked = true;

@@ -23,14 +23,6 @@ namespace DotNetBarPro.Tests
             Raise(combo.ComboBox, "OnSelectionChangeCommitted", EventArgs.Empty);
         }
 
-        private void Open()
-        {
-            StartDevice();
-            Start();
-            Item("打开").PerformClick();
-            Assert.True(GlobalVar.SSCom.Opened);
-        }
-
         [Fact]
         public void PortListHoldsCom3AtStartAndOnFocus()
         {

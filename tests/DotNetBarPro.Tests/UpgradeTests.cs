@@ -12,31 +12,26 @@ namespace DotNetBarPro.Tests
     {
         private string Image { get { return Path.Combine(Dir, "upgrade.bin"); } }
 
-        private void Open(string deviceOptions = "")
-        {
-            StartDevice(deviceOptions);
-            Start();
-            Item("打开").PerformClick();
-            Assert.True(GlobalVar.SSCom.Opened);
-            Get<DevComponents.DotNetBar.TabControl>("tabMain").SelectedTabIndex = 4;
-        }
+        private string FirmwareFile(int size) { return Path.Combine(Dir, size + ".bin"); }
 
         private byte[] Firmware(int size)
         {
             byte[] data = new byte[size];
             new Random(size).NextBytes(data);
-            File.WriteAllBytes(Path.Combine(Dir, size + ".bin"), data);
+            File.WriteAllBytes(FirmwareFile(size), data);
             return data;
         }
 
         /// <summary>
-        /// Types the file's path and clicks Upgrade, then lets the upgrade run until a message box
-        /// ends it; returns the boxes' texts and the highest value the progress bar reached.
+        /// On the Upgrade tab, types the file's path and clicks Upgrade, then lets the upgrade run
+        /// until a message box ends it; returns the boxes' texts and the highest value the progress
+        /// bar reached.
         /// </summary>
         private List<string> Upgrade(int size, out int highest)
         {
             File.Delete(Image);
-            Get<TextBox>("txtFileName").Text = Path.Combine(Dir, size + ".bin");
+            Get<DevComponents.DotNetBar.TabControl>("tabMain").SelectedTabIndex = 4;
+            Get<TextBox>("txtFileName").Text = FirmwareFile(size);
             ProgressBar bar = Get<ProgressBar>("pbUpgrade");
             int top = 0;
             Timer watch = new Timer { Interval = 10 };
@@ -48,11 +43,17 @@ namespace DotNetBarPro.Tests
             return shown;
         }
 
+        /// <summary>The data of each frame with this command that the device received, in order.</summary>
+        private List<string> Received(string cmd)
+        {
+            return DeviceLog.Split('\n').Where(l => l.Contains(" <- 4040")).Select(l => l.Split(' ').Last())
+                .Where(f => f.Substring(50, 4) == cmd).Select(f => f.Substring(54, f.Length - 62)).ToList();
+        }
+
         /// <summary>The upgrade packets the device received: flag, packet number and length of each.</summary>
         private List<string> Packets()
         {
-            return DeviceLog.Split('\n').Where(l => l.Contains(" <- 4040")).Select(l => l.Split(' ').Last())
-                .Where(f => f.Substring(50, 4) == "5002").Select(f => f.Substring(62, 10)).ToList();
+            return Received("5002").Select(data => data.Substring(8, 10)).ToList();
         }
 
         [Fact]
@@ -85,20 +86,19 @@ namespace DotNetBarPro.Tests
         public void FilesAreUpgraded()
         {
             Open();
+            byte[] data = null;
             foreach (int size in new[] { 1300, 70000 })
             {
-                byte[] data = Firmware(size);
+                data = Firmware(size);
                 int highest;
                 Assert.Equal(new[] { Language.Content_UpgradingDone }, Upgrade(size, out highest));
                 Assert.Equal((size + 511) / 512 - 1, highest);
                 Assert.Equal(data, File.ReadAllBytes(Image));
             }
-            // 70000 bytes: 137 packets, the last of 368 bytes, and 3 blocks with a CRC each.
-            byte[] big = File.ReadAllBytes(Path.Combine(Dir, "70000.bin"));
-            string crcs = GlobalVar.CRC32(big.Take(32768).ToArray()) + GlobalVar.CRC32(big.Skip(32768).Take(32768).ToArray())
-                + GlobalVar.CRC32(big.Skip(65536).ToArray());
-            string request = DeviceLog.Split('\n').Last(l => l.Contains(" <- 4040") && l.Split(' ').Last().Substring(50, 4) == "5001").Split(' ').Last();
-            Assert.Equal(new string('0', 40) + "8900" + "0300" + crcs, request.Substring(54, request.Length - 62));
+            // The 70000 bytes (data now): 137 packets, the last of 368 bytes, and 3 blocks with a CRC each.
+            string crcs = GlobalVar.CRC32(data.Take(32768).ToArray()) + GlobalVar.CRC32(data.Skip(32768).Take(32768).ToArray())
+                + GlobalVar.CRC32(data.Skip(65536).ToArray());
+            Assert.Equal(new string('0', 40) + "8900" + "0300" + crcs, Received("5001").Last());
             Assert.Equal("0188007001", Packets().Last());
         }
 
