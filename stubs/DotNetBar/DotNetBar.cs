@@ -430,6 +430,22 @@ namespace DevComponents.DotNetBar
 
         public void BeginInit() { }
 
+        /// <summary>
+        /// Makes the windows of the pages and of every control on them now, each after its parent's:
+        /// under Mono a hidden control whose window is made first stays outside its parent and never shows.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            CreateHandles(tabs);
+        }
+
+        private static void CreateHandles(Control control)
+        {
+            IntPtr made = control.Handle; // reading Handle makes the window
+            foreach (Control child in control.Controls) CreateHandles(child);
+        }
+
         public void EndInit()
         {
             foreach (TabItem item in Tabs)

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -106,6 +107,16 @@ namespace DotNetBarPro.Tests
             Get<DevComponents.DotNetBar.TabControl>("tabMain").SelectedTabIndex = 4;
             Get<RadioButton>("rbAscii").PerformClick();
             Assert.True(Get<RichTextBox>("txtASCII").Visible && !Get<RichTextBox>("txtHEX").Visible);
+            // The box is on the screen: its white, not the page's colour, shows at its last pixel.
+            RichTextBox ascii = Get<RichTextBox>("txtASCII");
+            Point corner = ascii.PointToScreen(new Point(ascii.Width - 1, ascii.Height - 1));
+            using (Bitmap pixel = new Bitmap(1, 1))
+            using (Graphics screen = Graphics.FromImage(pixel))
+                Assert.True(Wait(() =>
+                {
+                    screen.CopyFromScreen(corner, Point.Empty, pixel.Size);
+                    return pixel.GetPixel(0, 0).ToArgb() == ascii.BackColor.ToArgb();
+                }), "the ASCII box is not shown");
             Item("清除").PerformClick();
             Assert.Equal("", Get<RichTextBox>("txtHEX").Text + Get<RichTextBox>("txtASCII").Text + Get<RichTextBox>("txtSend").Text);
             Assert.Equal("Receive:0", Get<LabelItem>("lbReceive").Text);
