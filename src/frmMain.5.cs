@@ -440,8 +440,7 @@ namespace DotNetBarPro
 				{
 					string[] items;
 					ProtocolAnalyse.AnalyseAckFailure(strPara, out items);
-					// Unlike the condition lists, the fault list is not cleared first, so repeated
-					// reads append to it.
+					this.listFailure.Items.Clear();
 					for (int l = 0; l < items.Length; l++)
 					{
 						this.listFailure.Items.Add(items[l]);

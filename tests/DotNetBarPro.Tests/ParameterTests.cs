@@ -130,10 +130,9 @@ namespace DotNetBarPro.Tests
             Open();
             Tick("chkFailure");
             Click("查询", "读取成功1;失败0");
+            Click("查询", "读取成功1;失败0");
             Assert.Equal(new object[] { "0101", "0420", "0300" }, Get<ListBox>("listFailure").Items.Cast<object>());
             ClickButton("btnClearFailureCode", "清除故障码成功");
-            Item("清除").PerformClick();
-            Tick("chkFailure");
             Click("查询", "读取成功1;失败0");
             Assert.Empty(Get<ListBox>("listFailure").Items);
         }
