@@ -179,9 +179,9 @@ namespace DotNetBarPro
         #region Comm port  Member variables
 
         /// <summary>
-        /// Static, so every CommPort instance shares one handle, and the last Open wins.
+        /// Each CommPort instance holds its own handle; -1 while the port is closed.
         /// </summary>
-        static private int hComm = -1;
+        private int hComm = -1;
         public int PortNum;
         public int BaudRate;
 
@@ -216,6 +216,7 @@ namespace DotNetBarPro
             DCB dcb = new DCB();
             COMMTIMEOUTS ctouts = new COMMTIMEOUTS(); //超时设置
 
+            Close(); //先关闭已打开的端口
             try
             {
                 // The \\.\ prefix lets names such as COM10 and above open as devices. PortNum 3
@@ -266,6 +267,8 @@ namespace DotNetBarPro
 
             if (SetCommState(hComm, ref dcb) == false)
             {
+                CloseHandle(hComm);
+                hComm = -1;
                 throw new System.ApplicationException("Com port can not be opened."); //端口打开失败
             }
 
@@ -289,11 +292,14 @@ namespace DotNetBarPro
             if (hComm != -1)
             {
                 CloseHandle(hComm); //关闭串口
+                hComm = -1;
                 m_Open = false;
                 //触发事件(端口关闭事件)
                 if (OnStateChanged != null)
                     OnStateChanged(this, new ComStateChangeEventArgs(m_Open));
-                m_DataReceiveProcThread.Abort(); //当前数据收发进程终止
+                // The receive thread closing the port after a failure ends by leaving its loop.
+                if (m_DataReceiveProcThread != Thread.CurrentThread)
+                    m_DataReceiveProcThread.Abort(); //当前数据收发进程终止
             }
         }
 
@@ -301,7 +307,7 @@ namespace DotNetBarPro
         public byte[] Read(int NumBytes)
         {
             // The result is trimmed to the bytes actually read. After a timeout with no data, it
-            // is an empty array.
+            // is an empty array; a failed read throws.
             byte[] rxBytes = new byte[NumBytes]; //存储接收数据
             byte[] bReturn; //回传byte类
 
@@ -311,7 +317,8 @@ namespace DotNetBarPro
                 // synchronously and blocks up to ReadTimeout.
                 OVERLAPPED ovlCommPort = new OVERLAPPED(); //重叠I/O
                 int BytesRead = 0;
-                ReadFile(hComm, rxBytes, NumBytes, ref BytesRead, ref ovlCommPort); //读取串口
+                if (!ReadFile(hComm, rxBytes, NumBytes, ref BytesRead, ref ovlCommPort)) //读取串口
+                    throw new System.ApplicationException("Com port can not be read.");
 
                 bReturn = new byte[BytesRead]; //db:收取的BYTE长度
                 System.Array.Copy(rxBytes, bReturn, BytesRead); // copy the bytes read
@@ -334,12 +341,13 @@ namespace DotNetBarPro
             {               
                 OVERLAPPED ovlCommPort = new OVERLAPPED();
                 int BytesWritten = 0;
-                // The send event reports the requested length, not BytesWritten.
-                WriteFile(hComm, WriteBytes, WriteBytes.Length, ref BytesWritten, ref ovlCommPort);
+                // A failed write throws; the send event reports the bytes written.
+                if (!WriteFile(hComm, WriteBytes, WriteBytes.Length, ref BytesWritten, ref ovlCommPort))
+                    throw new System.ApplicationException("Com port can not be written.");
 
                 //当向串口写数据时触发事件
                 string strData = Coder.ConvertBytesToHex(WriteBytes, false);
-                if (OnSendData != null) OnSendData(this, new DataSendEventArgs(WriteBytes.Length, strData));
+                if (OnSendData != null) OnSendData(this, new DataSendEventArgs(BytesWritten, strData));
             }
             else
             {
@@ -369,6 +377,7 @@ namespace DotNetBarPro
                     string portName = (string)keyCOMM.GetValue(name);
                     portsList.Add(portName);
                 }
+                keyCOMM.Close();
             }
 
             string[] ports = new string[portsList.Count];

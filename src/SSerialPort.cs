@@ -152,8 +152,8 @@ namespace DotNetBarPro
         }
 
         /// <summary>
-        /// Runs on the reader thread until m_Open is false. Read timeouts and other errors are
-        /// ignored, so the loop simply tries again.
+        /// Runs on the reader thread until m_Open is false. Read timeouts are ignored, so the loop
+        /// simply tries again; any other error, such as an unplugged device, closes the port.
         /// </summary>
         public void Read()
         {
@@ -178,15 +178,19 @@ namespace DotNetBarPro
                             OnRecivedData(this, new DataReceivedEventArgs(ReadBuffer1));
                     }
                 }
-                catch { }
+                catch (TimeoutException) { }
+                catch
+                {
+                    if (m_Open) Close();
+                }
             }
         }
 
 
         /// <summary>
         /// Writes all the bytes and then reports their hex form. If the write fails, the port is
-        /// marked closed, the change is reported and an exception is thrown. Because m_Open is
-        /// cleared, the reader thread also stops.
+        /// closed, the change is reported and an exception is thrown. Because m_Open is cleared,
+        /// the reader thread also stops.
         /// </summary>
         public void Write(byte[] WriteBytes)
         {
@@ -199,6 +203,7 @@ namespace DotNetBarPro
             }
             catch
             {
+                try { _serialPort.Close(); } catch { }
                 m_Open = false;
 
                 if (OnStateChanged != null)
@@ -226,6 +231,7 @@ namespace DotNetBarPro
                     sValue = (string)keyCom.GetValue(sName);
                     tempPort.Add(sValue);
                 }
+                keyCom.Close();
             }
             string[] ports = new string[tempPort.Count];
             tempPort.CopyTo(ports);

@@ -49,6 +49,17 @@ namespace DotNetBarPro.Tests
         }
 
         [Fact]
+        public void UnpluggedDeviceClosesThePort()
+        {
+            Open();
+            StopDevice();
+            Assert.True(Wait(() => !GlobalVar.SSCom.Opened), "the port stays open");
+            ButtonItem open = Get<ButtonItem>("itemOpen");
+            Assert.True(Wait(() => open.Text == "打开" && !open.Checked), open.Text);
+            Assert.True(Get<ComboBoxItem>("cbComport").Enabled && Get<ComboBoxItem>("cbBaudrate").Enabled);
+        }
+
+        [Fact]
         public void OpenWithoutDeviceShowsError()
         {
             StartDevice();
