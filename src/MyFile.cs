@@ -14,7 +14,7 @@ namespace DotNetBarPro
     {
 
         [DllImport("kernel32")]
-        private static extern long WritePrivateProfileString(string section, string key, string val, string filePath); 
+        private static extern int WritePrivateProfileString(string section, string key, string val, string filePath); 
 
         [DllImport("kernel32")]
         private static extern long GetPrivateProfileString(string section, string key,
@@ -35,10 +35,12 @@ namespace DotNetBarPro
         {
             try
             {
-                StreamReader sr = new StreamReader(fileName, System.Text.Encoding.Default);
-                String line = sr.ReadToEnd();
-                sr.Close();
-                return line;
+                using (StreamReader sr = new StreamReader(fileName, System.Text.Encoding.Default))
+                {
+                    String line = sr.ReadToEnd();
+                    sr.Close();
+                    return line;
+                }
             }
             catch (Exception e)
             {
@@ -55,9 +57,11 @@ namespace DotNetBarPro
         {
             try
             {
-                StreamWriter sw = new StreamWriter(fileName, false, System.Text.Encoding.Default);
-                sw.Write(str);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(fileName, false, System.Text.Encoding.Default))
+                {
+                    sw.Write(str);
+                    sw.Close();
+                }
             }
             catch (Exception ee)
             {

@@ -106,6 +106,7 @@ namespace DotNetBarPro
                 Text = "0";
                 SelectionStart = 0;
                 SelectionLength = 1;
+                base.OnLeave(e);
                 return;
             }
 
@@ -118,6 +119,7 @@ namespace DotNetBarPro
                 // Selecting the first character lets the next keystroke replace the reset value.
                 SelectionStart = 0;
                 SelectionLength = 1;
+                base.OnLeave(e);
                 return;
             }
             //是否能含有负数
@@ -128,11 +130,11 @@ namespace DotNetBarPro
                 Text = "0";
                 SelectionStart = 0;
                 SelectionLength = 1;
+                base.OnLeave(e);
                 return;
             }
                 #endregion
-            // base.OnLeave runs only when the value passed every check; each failing branch
-            // returns before it.
+            // base.OnLeave runs on every path, after a failing value has been reset.
             base.OnLeave(e);
         
         }
@@ -190,7 +192,8 @@ namespace DotNetBarPro
                         isAllowKeyPress = true;
                         return;
                     }
-                    isAllowKeyPress = false;
+                    // A minus goes only before the number, so it is blocked away from the start.
+                    isAllowKeyPress = SelectionStart != 0;
                     return;
                 }
                 else
@@ -292,7 +295,7 @@ namespace DotNetBarPro
             #region 数字正确性判断
             // Partial input is skipped without stopping the timer, so it is checked again each
             // second until it parses.
-            if (this.Text == "" || this.Text == "-" || this.Text == "-0" || this.Text == "-0.")
+            if (this.Text == "" || this.Text == "-" || this.Text == "-0" || this.Text == "-0." || this.Text == "." || this.Text == "-.")
             {
                 return;
             }

@@ -595,7 +595,7 @@ namespace DotNetBarPro
             int nCmdPara = 0x00;
 
             strCmdType = "0f10";
-            strLength = Coder.ConvertIntToHex(2 + rpItem.Length, 2, true);
+            strLength = Coder.ConvertIntToHex(2 + 19 * rpItem.Length, 2, true);
             if (bBeep)
                 nCmdPara = 0x01;
 

@@ -156,16 +156,19 @@ namespace DotNetBarPro
 			if(chkRegion.Checked)
 			{
 				int index = 0;
+				// The defined regions are gathered apart, so rpInfo keeps each region at its ID.
+				RegionPara[] defined = new RegionPara[256];
 				for(int i=0;i<256;i++)
 				{
 					if(rpInfo[i].nLeftLat !=0 || rpInfo[i].nLeftLong !=0 || rpInfo[i].nRightLat !=0 || rpInfo[i].nRightLong !=0)
 					{
-						rpInfo[index].nSequence = rpInfo[i].nSequence;
-						rpInfo[index].nFlag = rpInfo[i].nFlag;
-						rpInfo[index].nLeftLat = rpInfo[i].nLeftLat;
-						rpInfo[index].nLeftLong = rpInfo[i].nLeftLong;
-						rpInfo[index].nRightLat = rpInfo[i].nRightLat;
-						rpInfo[index].nRightLong = rpInfo[i].nRightLong;
+						defined[index].nSequence = rpInfo[i].nSequence;
+						defined[index].nEnable = rpInfo[i].nEnable;
+						defined[index].nFlag = rpInfo[i].nFlag;
+						defined[index].nLeftLat = rpInfo[i].nLeftLat;
+						defined[index].nLeftLong = rpInfo[i].nLeftLong;
+						defined[index].nRightLat = rpInfo[i].nRightLat;
+						defined[index].nRightLong = rpInfo[i].nRightLong;
 						index++;
 					}
 				}
@@ -174,12 +177,13 @@ namespace DotNetBarPro
 					RegionPara[] region = new RegionPara[index];
 					for(int i=0;i<index;i++)
 					{
-						region[i].nSequence = rpInfo[i].nSequence;
-						region[i].nFlag = rpInfo[i].nFlag;
-						region[i].nLeftLat = rpInfo[i].nLeftLat;
-						region[i].nLeftLong = rpInfo[i].nLeftLong;
-						region[i].nRightLat = rpInfo[i].nRightLat;
-						region[i].nRightLong = rpInfo[i].nRightLong;
+						region[i].nSequence = defined[i].nSequence;
+						region[i].nEnable = defined[i].nEnable;
+						region[i].nFlag = defined[i].nFlag;
+						region[i].nLeftLat = defined[i].nLeftLat;
+						region[i].nLeftLong = defined[i].nLeftLong;
+						region[i].nRightLat = defined[i].nRightLat;
+						region[i].nRightLong = defined[i].nRightLong;
 					}
 					script.Append(ProtocolConstruct.GenerateAlarmRegion(chkBeepRegion.Checked,region));
 					nCount++;

@@ -163,6 +163,7 @@ namespace DotNetBarPro
 					for (int i = 0; i < regions.Length; i++)
 					{
 						int nSequence = regions[i].nSequence;
+						this.rpInfo[nSequence].nSequence = regions[i].nSequence;
 						this.rpInfo[nSequence].nEnable = regions[i].nEnable;
 						this.rpInfo[nSequence].nFlag = regions[i].nFlag;
 						this.rpInfo[nSequence].nLeftLat = regions[i].nLeftLat;
@@ -171,8 +172,9 @@ namespace DotNetBarPro
 						this.rpInfo[nSequence].nRightLong = regions[i].nRightLong;
 					}
 					// Resetting the selection to the first region makes the region controls show
-					// the refreshed data.
+					// the refreshed data, also when the first region was already selected.
 					this.cobRegionID.SelectedIndex = 0;
+					this.cobRegionID_SelectedIndexChanged(this.cobRegionID, EventArgs.Empty);
 				}
 				else if (strId == "1010")
 				{

@@ -89,8 +89,8 @@ long GetPrivateProfileString(const char *section, const char *key, const char *d
     return (long)n;
 }
 
-long WritePrivateProfileString(const char *section, const char *key, const char *value,
-                               const char *path)
+int WritePrivateProfileString(const char *section, const char *key, const char *value,
+                              const char *path)
 {
     char *text = read_all(path), *start, *end, *section_end;
     FILE *f;

@@ -162,6 +162,67 @@ namespace DotNetBarPro.Tests
             Assert.Equal("-10", Get<Control>("ntxtTemperature").Text);
         }
 
+        private static string Corners(params int[] values)
+        {
+            return string.Concat(values.Select(v => Coder.ConvertIntToHex(v, 4, true)));
+        }
+
+        [Fact]
+        public void RegionsAreSentOncePerIdAndReadIntoTheEditor()
+        {
+            Open();
+            ComboBox id = Get<ComboBox>("cobRegionID");
+            foreach (int n in new[] { 0, 3 })
+            {
+                id.SelectedIndex = n;
+                Get<ComboBox>("cobRegionEnable").SelectedIndex = 1;
+                Get<ComboBox>("cobRegionFlag").SelectedIndex = 2;
+                Text("ntxtLeftLat", "22.5");
+                Text("ntxtLeftLong", "113.9");
+                Text("ntxtRightLat", "22.6");
+                Text("ntxtRightLong", "114");
+                // Opening the ID list keeps the region shown under its ID.
+                Raise(id, "OnDropDown", EventArgs.Empty);
+            }
+            Tick("chkRegion");
+            Click("设置", "Ready");
+            Click("设置", "Ready");
+            string corners = Corners(81000000, 410040000, 81360000, 410400000);
+            Assert.Equal("0002" + "000102" + corners + "030102" + corners, SetItems().Single(i => i.Key == "0f10").Value);
+
+            Item("清除").PerformClick();
+            Reply("a002", "0800" + "01" + "00" + "00" + "01" + "0f10" + "1800" + "0002"
+                + "000102" + "0001000200030004" + "030101" + "0005000600070008");
+            Assert.Equal(1, Get<ComboBox>("cobRegionEnable").SelectedIndex);
+            Assert.Equal(2, Get<ComboBox>("cobRegionFlag").SelectedIndex);
+            Tick("chkRegion");
+            Click("设置", "Ready");
+            Assert.Equal("0002" + "000102" + Corners(1, 2, 3, 4) + "030101" + Corners(5, 6, 7, 8), SetItems().Single(i => i.Key == "0f10").Value);
+        }
+
+        /// <summary>Types a key into the box as the window system hands it on: key down, character, key up.</summary>
+        private static void Type(Control box, Keys key, char character)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (Message m in new[] { Message.Create(box.Handle, 0x100, (IntPtr)key, IntPtr.Zero),
+                Message.Create(box.Handle, 0x102, (IntPtr)character, IntPtr.Zero), Message.Create(box.Handle, 0x101, (IntPtr)key, IntPtr.Zero) })
+                wndProc.Invoke(box, new object[] { m });
+        }
+
+        [Fact]
+        public void MinusIsTakenOnlyBeforeTheNumber()
+        {
+            Start();
+            NumberTextBox box = Get<NumberTextBox>("ntxtTemperature");
+            box.Text = "12";
+            box.SelectionStart = 2;
+            Type(box, Keys.OemMinus, '-');
+            Assert.Equal("12", box.Text);
+            box.SelectionStart = 0;
+            Type(box, Keys.OemMinus, '-');
+            Assert.Equal("-12", box.Text);
+        }
+
         private void Reply(string cmd, string data)
         {
             typeof(frmMain).GetMethod("UpdateParameterNote", BindingFlags.NonPublic | BindingFlags.Instance)
