@@ -190,6 +190,7 @@ namespace DotNetBarPro.Tests
             string corners = Corners(81000000, 410040000, 81360000, 410400000);
             Assert.Equal("0002" + "000102" + corners + "030102" + corners, SetItems().Single(i => i.Key == "0f10").Value);
 
+            // A read reply holds regions as AnalyseAckRegion takes them: ID, enable, flag, four 2-byte corners.
             Item("清除").PerformClick();
             Reply("a002", "0800" + "01" + "00" + "00" + "01" + "0f10" + "1800" + "0002"
                 + "000102" + "0001000200030004" + "030101" + "0005000600070008");
