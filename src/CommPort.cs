@@ -179,9 +179,9 @@ namespace DotNetBarPro
         #region Comm port  Member variables
 
         /// <summary>
-        /// Each CommPort instance holds its own handle; -1 while the port is closed.
+        /// Each CommPort instance holds its own handle; INVALID_HANDLE_VALUE while the port is closed.
         /// </summary>
-        private int hComm = -1;
+        private int hComm = INVALID_HANDLE_VALUE;
         public int PortNum;
         public int BaudRate;
 
@@ -268,7 +268,7 @@ namespace DotNetBarPro
             if (SetCommState(hComm, ref dcb) == false)
             {
                 CloseHandle(hComm);
-                hComm = -1;
+                hComm = INVALID_HANDLE_VALUE;
                 throw new System.ApplicationException("Com port can not be opened."); //端口打开失败
             }
 
@@ -289,10 +289,10 @@ namespace DotNetBarPro
         //关闭串口
         public void Close()
         {
-            if (hComm != -1)
+            if (hComm != INVALID_HANDLE_VALUE)
             {
                 CloseHandle(hComm); //关闭串口
-                hComm = -1;
+                hComm = INVALID_HANDLE_VALUE;
                 m_Open = false;
                 //触发事件(端口关闭事件)
                 if (OnStateChanged != null)
@@ -311,7 +311,7 @@ namespace DotNetBarPro
             byte[] rxBytes = new byte[NumBytes]; //存储接收数据
             byte[] bReturn; //回传byte类
 
-            if (hComm != -1)
+            if (hComm != INVALID_HANDLE_VALUE)
             {
                 // The handle was opened without the overlapped flag, so this read runs
                 // synchronously and blocks up to ReadTimeout.
@@ -337,7 +337,7 @@ namespace DotNetBarPro
         //串口写数据
         public void Write(byte[] WriteBytes)
         {
-            if (hComm != -1)
+            if (hComm != INVALID_HANDLE_VALUE)
             {               
                 OVERLAPPED ovlCommPort = new OVERLAPPED();
                 int BytesWritten = 0;

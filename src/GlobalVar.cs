@@ -27,16 +27,4 @@ namespace DotNetBarPro
             return Coder.ConvertIntToHex(crc ^ 0xFFFF, 2, true);
         }
     }
-
-    /// <summary>The scroll bar a user32 scroll call acts on.</summary>
-    internal enum ScrollBarParameterType
-    {
-        SBV = 1
-    }
-
-    /// <summary>The scroll code in the low word of WM_VSCROLL's wParam.</summary>
-    internal enum ScrollBarType
-    {
-        EM_SETSCROLLPOS = 4
-    }
 }

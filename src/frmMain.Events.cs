@@ -789,16 +789,16 @@ namespace DotNetBarPro
 
             // The vertical scroll range is read so the box can be moved to its last line after
             // each append.
-            GetScrollRange(txtSend.Handle, (int)ScrollBarParameterType.SBV, out min, out max);//get the range of the scroll bar
+            GetScrollRange(txtSend.Handle, SB_VERT, out min, out max);//get the range of the scroll bar
             // Taking the client height off the maximum gives the top position at which the last
             // line is shown at the bottom of the box.
             endPos = max - txtSend.ClientRectangle.Height;//calculate the distance
 
-            SetScrollPos(txtSend.Handle, (int)ScrollBarParameterType.SBV, endPos, true);//set the scroll bar position
+            SetScrollPos(txtSend.Handle, SB_VERT, endPos, true);//set the scroll bar position
             // WM_VSCROLL carries the position in the high word of wParam, so it is multiplied by
             // 65536 and added to the scroll code in the low word; for example, a position of 3
             // gives a high word of 3 (196608 plus the code).
-            PostMessage(txtSend.Handle, WM_VSCROLL, (int)ScrollBarType.EM_SETSCROLLPOS + 65536 * endPos, 0);//scroll-up
+            PostMessage(txtSend.Handle, WM_VSCROLL, SB_THUMBPOSITION + 65536 * endPos, 0);//scroll-up
         }
 
         /// <summary>
@@ -895,11 +895,11 @@ namespace DotNetBarPro
 
                     // Same auto-scroll steps as the send box, here run on the UI thread after the
                     // append.
-                    GetScrollRange(txtASCII.Handle, (int)ScrollBarParameterType.SBV, out min, out max);//get the range of the scroll bar
+                    GetScrollRange(txtASCII.Handle, SB_VERT, out min, out max);//get the range of the scroll bar
                     endPos = max - txtASCII.ClientRectangle.Height;//calculate the distance
 
-                    SetScrollPos(txtASCII.Handle, (int)ScrollBarParameterType.SBV, endPos, true);//set the scroll bar position
-                    PostMessage(txtASCII.Handle, WM_VSCROLL, (int)ScrollBarType.EM_SETSCROLLPOS + 65536 * endPos, 0);//scroll-up
+                    SetScrollPos(txtASCII.Handle, SB_VERT, endPos, true);//set the scroll bar position
+                    PostMessage(txtASCII.Handle, WM_VSCROLL, SB_THUMBPOSITION + 65536 * endPos, 0);//scroll-up
                 }
 
                 
@@ -936,11 +936,11 @@ namespace DotNetBarPro
 
                     // Same auto-scroll steps as the send box, here run on the UI thread after the
                     // append.
-                    GetScrollRange(txtHEX.Handle, (int)ScrollBarParameterType.SBV, out min, out max);//get the range of the scroll bar
+                    GetScrollRange(txtHEX.Handle, SB_VERT, out min, out max);//get the range of the scroll bar
                     endPos = max - txtHEX.ClientRectangle.Height;//calculate the distance
 
-                    SetScrollPos(txtHEX.Handle, (int)ScrollBarParameterType.SBV, endPos, true);//set the scroll bar position
-                    PostMessage(txtHEX.Handle, WM_VSCROLL, (int)ScrollBarType.EM_SETSCROLLPOS + 65536 * endPos, 0);//scroll-up
+                    SetScrollPos(txtHEX.Handle, SB_VERT, endPos, true);//set the scroll bar position
+                    PostMessage(txtHEX.Handle, WM_VSCROLL, SB_THUMBPOSITION + 65536 * endPos, 0);//scroll-up
                 }
 
             }

@@ -609,12 +609,11 @@ namespace DotNetBarPro
     private static extern int GetScrollPos(IntPtr hwnd, int nBar); //获取滚动条位置
 
     /// <summary>
-    /// The second parameter is the window message id (for example WM_VSCROLL), despite being named
-    /// nBar. PostMessage only queues the message and returns before the target control handles it,
+    /// PostMessage only queues the message and returns before the target control handles it,
     /// so reading the scroll position right after posting can still give the old value.
     /// </summary>
     [DllImport("user32.dll")]
-    private static extern bool PostMessage(IntPtr hWnd, int nBar, int wParam, int lParam); // 拖动结束传递消息
+    private static extern bool PostMessage(IntPtr hWnd, int Msg, int wParam, int lParam); // 拖动结束传递消息
 
     /// <summary>
     /// The range comes back only through the out parameters. The bool result says whether the call
