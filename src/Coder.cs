@@ -58,7 +58,7 @@ namespace DotNetBarPro
             return Encoding.Default.GetBytes(text);
         }
 
-        public static string ConverBytesToString(byte[] data, bool lowFirst)
+        public static string ConvertBytesToString(byte[] data, bool lowFirst)
         {
             byte[] ordered = (byte[])data.Clone();
             if (lowFirst) Array.Reverse(ordered);
@@ -70,7 +70,7 @@ namespace DotNetBarPro
             return ConvertBytesToHex(ConvertStrToBytes(text), false);
         }
 
-        public static string ConverStrToUTF16(string text)
+        public static string ConvertStrToUTF16(string text)
         {
             return ConvertBytesToHex(Encoding.Unicode.GetBytes(text), false);
         }

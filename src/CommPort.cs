@@ -27,7 +27,7 @@ namespace DotNetBarPro
         /// <summary>
         /// Raised on the receive thread, so UI handlers must marshal to the form's thread.
         /// </summary>
-        public event OnReceivedDataHandler OnRecivedData;
+        public event OnReceivedDataHandler OnReceivedData;
 
         public delegate void OnSendDataHandler(object sender, DataSendEventArgs e);//事件代理（Com口发送数据事件）
         public event OnSendDataHandler OnSendData;
@@ -399,9 +399,9 @@ namespace DotNetBarPro
                     // Listeners get an event on every pass, including zero-length arrays when
                     // nothing arrived.
                     byte[] bytes = Read(1024);//读取数据
-                    if (OnRecivedData != null)
+                    if (OnReceivedData != null)
                     {
-                        OnRecivedData(this, new DataReceivedEventArgs(bytes));
+                        OnReceivedData(this, new DataReceivedEventArgs(bytes));
                     }
                 }
                 catch

@@ -15,7 +15,7 @@ namespace DotNetBarPro
         /// The frame check: CRC-16/X25 (polynomial 0x1021 reflected, initial value and final xor
         /// 0xFFFF), as 4 hex digits low byte first. "123456789" gives 0x906E, written "6e90".
         /// </summary>
-        public static string CRC32(byte[] data)
+        public static string CRC16(byte[] data)
         {
             int crc = 0xFFFF;
             foreach (byte b in data)

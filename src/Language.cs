@@ -43,11 +43,7 @@ namespace DotNetBarPro
         public static String Tabbar_Alarms;
         public static String Tabbar_FixedUpload;
         public static String Tabbar_Network;
-        /// <summary>
-        /// The field name is spelled Tabbar_Ohters and is used under that spelling. Renaming it
-        /// means changing every place that reads it.
-        /// </summary>
-        public static String Tabbar_Ohters;
+        public static String Tabbar_Others;
         public static String Tabbar_UpgradeLog;
 
         /// <summary>
@@ -114,10 +110,9 @@ namespace DotNetBarPro
         public static String ParaFixedUpload_Cent;
 
         /// <summary>
-        /// Network page texts. Keep the field names as they are spelled, since other code reads
-        /// them by these names.
+        /// Network page texts.
         /// </summary>
-        public static String ParaNetwork_SMSMaintenainceKey;
+        public static String ParaNetwork_SMSMaintenanceKey;
         public static String ParaNetwork_SMSCenterNumber;
         public static String ParaNetwork_AlarmSMS;
         public static String ParaNetwork_Enable;
@@ -130,7 +125,7 @@ namespace DotNetBarPro
         public static String ParaNetwork_Password;
         public static String ParaNetwork_AGPSIP;
         public static String ParaNetwork_AGPSPort;
-        public static String ParaNetwork_MobliePhoneSetting;
+        public static String ParaNetwork_MobilePhoneSetting;
         public static String ParaNetwork_Phone1;
         public static String ParaNetwork_Phone2;
         public static String ParaNetwork_Phone3;
@@ -149,7 +144,7 @@ namespace DotNetBarPro
         public static String ParaOthers_VehiclePlate;
         public static String ParaOthers_DeviceID;
         public static String ParaOthers_UTCtime;
-        public static String ParaOthers_SychronizeUTC;
+        public static String ParaOthers_SynchronizeUTC;
         public static String ParaOthers_TerminalLanguage;
         public static String ParaOthers_Systembeeps;
         public static String ParaOthers_EngineoffDelay;
@@ -186,11 +181,8 @@ namespace DotNetBarPro
         public static String Cob_Disable; //禁止
         public static String Cob_Enable;  //使能
         public static String Cob_Entering; //驶入区域警报
-        /// <summary>
-        /// The field name says Existing, but both languages show the text for leaving the area.
-        /// </summary>
-        public static String Cob_Existing; //驶出区域警报
-        public static String Cob_EnteringandExisting; //驶入及驶出区域警报
+        public static String Cob_Exiting; //驶出区域警报
+        public static String Cob_EnteringandExiting; //驶入及驶出区域警报
 
         public static String Cob_IPMode;
         public static String Cob_DomainMode;
@@ -275,7 +267,7 @@ namespace DotNetBarPro
             Tabbar_Alarms = "Alarms";
             Tabbar_FixedUpload = "Fixed Upload";
             Tabbar_Network = "Network";
-            Tabbar_Ohters = "Others";
+            Tabbar_Others = "Others";
             Tabbar_UpgradeLog = "Upgrade/Log";
 
             ParaAlarms_Speeding = "Speeding";
@@ -320,7 +312,7 @@ namespace DotNetBarPro
             ParaFixedUpload_Enable = "Enable";
             ParaFixedUpload_Cent = "Base Station Location";
 
-            ParaNetwork_SMSMaintenainceKey = "SMS Maintenaince Key";
+            ParaNetwork_SMSMaintenanceKey = "SMS Maintenaince Key";
             ParaNetwork_SMSCenterNumber = "SMS Center Number";
             ParaNetwork_AlarmSMS = "Alarm SMS";
             ParaNetwork_Enable = "Enable";
@@ -333,7 +325,7 @@ namespace DotNetBarPro
             ParaNetwork_Password = "Password";
             ParaNetwork_AGPSIP = "A-GPS IP";
             ParaNetwork_AGPSPort = "A-GPS Port";
-            ParaNetwork_MobliePhoneSetting = "Moblie Phone Setting";
+            ParaNetwork_MobilePhoneSetting = "Moblie Phone Setting";
             ParaNetwork_Phone1 = "Phone 1";
             ParaNetwork_Phone2 = "Phone 2";
             ParaNetwork_Phone3 = "Phone 3";
@@ -349,7 +341,7 @@ namespace DotNetBarPro
             ParaOthers_VehiclePlate = "Vehicle Plate";
             ParaOthers_DeviceID = "Device ID";
             ParaOthers_UTCtime = "UTC time";
-            ParaOthers_SychronizeUTC = "Synch UTC";
+            ParaOthers_SynchronizeUTC = "Synch UTC";
             ParaOthers_TerminalLanguage = "Terminal Language";
             ParaOthers_Systembeeps = "System beeps";
             ParaOthers_EngineoffDelay = "Engine off Delay";
@@ -374,8 +366,8 @@ namespace DotNetBarPro
             Cob_Disable = "Disable";
             Cob_Enable = "Enable";
             Cob_Entering = "Entering";
-            Cob_Existing = "Exiting";
-            Cob_EnteringandExisting = "Entering and Exiting";
+            Cob_Exiting = "Exiting";
+            Cob_EnteringandExiting = "Entering and Exiting";
 
             Cob_IPMode = "IP Mode";
             Cob_DomainMode = "Domain Mode";
@@ -456,7 +448,7 @@ namespace DotNetBarPro
             Tabbar_Alarms = "报警";
             Tabbar_FixedUpload = "固定上传";
             Tabbar_Network = "网络";
-            Tabbar_Ohters = "其它";
+            Tabbar_Others = "其它";
             Tabbar_UpgradeLog = "升级/日志";
 
             ParaAlarms_Speeding = "超速告警";
@@ -501,7 +493,7 @@ namespace DotNetBarPro
             ParaFixedUpload_Enable = "使能";
             ParaFixedUpload_Cent = "基站定位";
 
-            ParaNetwork_SMSMaintenainceKey = "短信维护密钥";
+            ParaNetwork_SMSMaintenanceKey = "短信维护密钥";
             ParaNetwork_SMSCenterNumber = "短信中心号码";
             ParaNetwork_AlarmSMS = "告警时发短信";
             ParaNetwork_Enable = "使能";
@@ -514,7 +506,7 @@ namespace DotNetBarPro
             ParaNetwork_Password = "密码";
             ParaNetwork_AGPSIP = "A-GPS IP地址";
             ParaNetwork_AGPSPort = "A-GPS端口号";
-            ParaNetwork_MobliePhoneSetting = "电话本参数";
+            ParaNetwork_MobilePhoneSetting = "电话本参数";
             ParaNetwork_Phone1 = "电话1";
             ParaNetwork_Phone2 = "电话2";
             ParaNetwork_Phone3 = "电话3";
@@ -530,7 +522,7 @@ namespace DotNetBarPro
             ParaOthers_VehiclePlate = "车牌号码";
             ParaOthers_DeviceID = "设备ID";
             ParaOthers_UTCtime = "设备时间";
-            ParaOthers_SychronizeUTC = "同步UTC";
+            ParaOthers_SynchronizeUTC = "同步UTC";
             ParaOthers_TerminalLanguage = "终端语言";
             ParaOthers_Systembeeps = "系统提示音";
             ParaOthers_EngineoffDelay = "发动机熄火延时判断间隔";
@@ -555,8 +547,8 @@ namespace DotNetBarPro
             Cob_Disable = "禁止";
             Cob_Enable = "使能";
             Cob_Entering = "驶入区域报警";
-            Cob_Existing = "驶出区域报警";
-            Cob_EnteringandExisting = "驶入驶出区域报警";
+            Cob_Exiting = "驶出区域报警";
+            Cob_EnteringandExiting = "驶入驶出区域报警";
 
             Cob_IPMode = "IP模式";
             Cob_DomainMode = "域名模式";

@@ -10,10 +10,9 @@ namespace DotNetBarPro
         private ToolTip toolTip;
         private IContainer components;
         /// <summary>
-        /// When true, OnKeyPress marks the next character handled so it is never inserted; true
-        /// means block, false means let through.
+        /// When true, OnKeyPress marks the next character handled so it is never inserted.
         /// </summary>
-        protected bool isAllowKeyPress;
+        protected bool isKeyPressBlocked;
         private Timer timerJudge;
 
         private double maxValue = double.MaxValue;
@@ -65,7 +64,7 @@ namespace DotNetBarPro
         /// <param name="e"></param>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            if (isAllowKeyPress)
+            if (isKeyPressBlocked)
             {
                 e.Handled = true;
             }
@@ -148,7 +147,7 @@ namespace DotNetBarPro
             {
                 // These keys leave the text unchanged, and the early return skips base.OnKeyDown
                 // and Refresh.
-                isAllowKeyPress = false;
+                isKeyPressBlocked = false;
                 return;
             }
 
@@ -168,7 +167,7 @@ namespace DotNetBarPro
             if (e.KeyValue == 46 || e.KeyValue == 8 || e.KeyValue == 39 || e.KeyValue == 37
                 || e.KeyValue == 38 || e.KeyValue == 40 || e.KeyValue == 39)
             {
-                isAllowKeyPress = false;
+                isKeyPressBlocked = false;
                 return;
             }
             #endregion
@@ -180,7 +179,7 @@ namespace DotNetBarPro
                     // A minus is always accepted into an empty box.
                     if (Text == "")
                     {
-                        isAllowKeyPress = false;
+                        isKeyPressBlocked = false;
                         return;
                     }
                     int minusSignIndex = Text.ToString().IndexOf('-');
@@ -189,17 +188,17 @@ namespace DotNetBarPro
                     {
                         toolTip.Show("", this, 0);
                         toolTip.Show(Language.Content_MinusSignExisted, this, 1000);
-                        isAllowKeyPress = true;
+                        isKeyPressBlocked = true;
                         return;
                     }
                     // A minus goes only before the number, so it is blocked away from the start.
-                    isAllowKeyPress = SelectionStart != 0;
+                    isKeyPressBlocked = SelectionStart != 0;
                     return;
                 }
                 else
                 {
                     // With negatives disabled the minus is blocked without a tooltip.
-                    isAllowKeyPress = true;
+                    isKeyPressBlocked = true;
                 }
                 #endregion
             }
@@ -228,17 +227,17 @@ namespace DotNetBarPro
                             toolTip.Show("", this, 0);
                             toolTip.Show(Language.Content_DontInputnumber, this, 1000);
                         }
-                        isAllowKeyPress = true;
+                        isKeyPressBlocked = true;
                     }
                     else
                     {
-                        isAllowKeyPress = false;
+                        isKeyPressBlocked = false;
                     }
                     #endregion
                 }
                 else
                 {
-                    isAllowKeyPress = true;
+                    isKeyPressBlocked = true;
                     toolTip.Show("", this, 0);
                     toolTip.Show(Language.Content_Onlynumbersallowed, this, 1000);
                 }
@@ -253,12 +252,12 @@ namespace DotNetBarPro
                 int intDecimalIndex = this.Text.ToString().IndexOf('.');
                 if (intDecimalIndex == -1)
                 {
-                    isAllowKeyPress = false;
+                    isKeyPressBlocked = false;
                     return;
                 }
                 toolTip.Show("", this, 0);
                 toolTip.Show(Language.Content_DecimalpointExisted, this, 1000);
-                isAllowKeyPress = true;
+                isKeyPressBlocked = true;
                 return;
             }
             #endregion

@@ -217,7 +217,7 @@ namespace DotNetBarPro
                 OnUpdateParameter(this, new UpdateParameterEventArgs(strPam, strValue));
         }
         // analyzing package 
-        public static void AnalyseAckOverseep(string strData, out bool bEnable, out bool bBeep,out int nThreshold)
+        public static void AnalyseAckOverSpeed(string strData, out bool bEnable, out bool bBeep,out int nThreshold)
         {
             bEnable = false;
             bBeep = false;
@@ -316,7 +316,7 @@ namespace DotNetBarPro
         /// <summary>
         /// The threshold is sent in tenths, so a raw 35 becomes 3.5.
         /// </summary>
-        public static void AnalyseAckRapidSeepup(string strData,out bool bEnable,out bool bBeep,out float sThreshold)
+        public static void AnalyseAckRapidSpeedup(string strData,out bool bEnable,out bool bBeep,out float sThreshold)
         {
             bEnable = false;
             bBeep = false;
@@ -350,7 +350,7 @@ namespace DotNetBarPro
         /// <summary>
         /// The threshold is sent in tenths, as in the rapid speed-up reply.
         /// </summary>
-        public static void AnalyseAckRapidSeepdown(string strData,out bool bEnable,out bool bBeep,out float sThreshold)
+        public static void AnalyseAckRapidSpeeddown(string strData,out bool bEnable,out bool bBeep,out float sThreshold)
         {
             bEnable = false;
             bBeep = false;
@@ -591,7 +591,7 @@ namespace DotNetBarPro
             sThreshold = Convert.ToSingle(Coder.ConvertHexToInt(strData.Substring(2), true)) / Convert.ToSingle(10);
                 
         }
-        public static void AnalyseAckTireDrive(string strData,out bool bEnable,out bool bBeep,out int nThreshold)
+        public static void AnalyseAckTiredDrive(string strData,out bool bEnable,out bool bBeep,out int nThreshold)
         {
             bEnable = false;
             bBeep = false;
@@ -880,11 +880,11 @@ namespace DotNetBarPro
         }
         public static void AnalyseAckSMSPassword(string strData,out string strPassword)
         {
-            strPassword=Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData),false);
+            strPassword=Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData),false);
         }
         public static void AnalyseAckSMCNumber(string strData, out string strNumber)
         {
-            strNumber=Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData),false);
+            strNumber=Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData),false);
         }
         public static void AnalyseAckSendSMS(string strData, out bool bEnable)
         {
@@ -918,12 +918,12 @@ namespace DotNetBarPro
         public static void AnalyseAckDomain(string strData, out string strDomain)
         {
             
-            strDomain = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false);
+            strDomain = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false);
         }
         public static void AnalyseAckIP(string strData, out string strIP)
         {
             
-            strIP = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false);
+            strIP = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false);
           }
         public static void AnalyseAckPort(string strData, out int nPort)
         {
@@ -931,20 +931,20 @@ namespace DotNetBarPro
           }
         public static void AnalyseAckAPN(string strData, out string strAPN)
         {
-            strAPN = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false);
+            strAPN = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false);
           }
         public static void AnalyseAckUser(string strData, out string strUser)
         {
-            strUser=Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData),false);
+            strUser=Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData),false);
           }
         public static void AnalyseAckPassword(string strData, out string strPassword)
         {
-            strPassword = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false);
+            strPassword = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false);
           }
         public static void AnalyseAckAGPSIP(string strData, out string strIP)
         {
             
-            strIP = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false);
+            strIP = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false);
           }
         public static void AnalyseAckAGPSPort(string strData, out int nPort)
         {
@@ -986,7 +986,7 @@ namespace DotNetBarPro
                                 upInfo[i].nMode = 0;
                                 break;
                         }
-                        upInfo[i].strPhoneCode = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData.Substring(46 * i + 4, 42)), false);
+                        upInfo[i].strPhoneCode = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData.Substring(46 * i + 4, 42)), false);
                     }
                 }
             }
@@ -1063,7 +1063,7 @@ namespace DotNetBarPro
             try
             {
                 // The plate text is UTF-16 little-endian, two bytes per character, unlike the
-                // other text fields, which go through ConverBytesToString.
+                // other text fields, which go through ConvertBytesToString.
                 strCarNumber = Encoding.Unicode.GetString(Coder.ConvertHexToBytes(strData));
             }
             catch
@@ -1074,7 +1074,7 @@ namespace DotNetBarPro
         public static void AnalyseAckDeviceID(string strData, out string strDeviceID)
         {
            
-            strDeviceID = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false);
+            strDeviceID = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false);
         }
 
         /// <summary>
@@ -1129,16 +1129,16 @@ namespace DotNetBarPro
         }
         public static void AnalyseAckVINCode(string strData, out string strVINCode)
         {
-            strVINCode = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false);
+            strVINCode = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false);
                
         }
         public static void AnalyseAckSoftVersion(string strData, out string strSoftVersion)
         {
-           strSoftVersion = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false);
+           strSoftVersion = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false);
         }
         public static void AnalyseAckHardVersion(string strData, out string strHardVersion)
         {
-            strHardVersion = Coder.ConverBytesToString(Coder.ConvertHexToBytes(strData), false); 
+            strHardVersion = Coder.ConvertBytesToString(Coder.ConvertHexToBytes(strData), false); 
         }
         /// <summary>
         /// Each fault code is 2 bytes (4 hex characters). A leftover piece shorter than that is

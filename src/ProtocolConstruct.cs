@@ -25,7 +25,7 @@ namespace DotNetBarPro
             // the count.
             string strWithOutCRC;
             string strCRC;
-            string strTest;
+            string strFrame;
 
             /* 计算总长度 */
             int nLen = strData.Length/2 + 31;
@@ -39,11 +39,11 @@ namespace DotNetBarPro
             
             // The CRC covers everything from "4040" through the last data byte, so nothing may be
             // added to strWithOutCRC after this point.
-            strCRC = GlobalVar.CRC32(Coder.ConvertHexToBytes(strWithOutCRC));
+            strCRC = GlobalVar.CRC16(Coder.ConvertHexToBytes(strWithOutCRC));
             // The "0d0a" trailer follows the CRC and is not covered by it.
-            strTest = strWithOutCRC + strCRC + "0d0a";
+            strFrame = strWithOutCRC + strCRC + "0d0a";
 
-            return (strTest);
+            return (strFrame);
         }
 
         #region 设置参数
@@ -439,7 +439,7 @@ namespace DotNetBarPro
         /// <param name="bEnable"></param>
         /// <param name="strThreshold"></param>
         /// <returns></returns>
-        public static string GenerateAlarmTireDrive(bool bBeep, bool bEnable, string strThreshold)
+        public static string GenerateAlarmTiredDrive(bool bBeep, bool bEnable, string strThreshold)
         {
             // A whole-number threshold, sent unscaled.
             string strCmdType;
@@ -625,16 +625,16 @@ namespace DotNetBarPro
         /// <summary>
         /// 定时上报GPS开关
         /// </summary>
-        /// <param name="bSwith"></param>
+        /// <param name="bSwitch"></param>
         /// <returns></returns>
-        public static string GenerateFixedUploadGPSSwitch(bool bSwith)
+        public static string GenerateFixedUploadGPSSwitch(bool bSwitch)
         {
             // Switch items carry one byte: "01" for on, "00" for off.
             string strCmdType = "0111";
             string strLength = "0100";
             string strData;
 
-            if (bSwith == true)
+            if (bSwitch == true)
                 strData = "01";
             else
                 strData = "00";
@@ -675,15 +675,15 @@ namespace DotNetBarPro
         /// <summary>
         /// 定时上报工况开关
         /// </summary>
-        /// <param name="bSwith"></param>
+        /// <param name="bSwitch"></param>
         /// <returns></returns>
-        public static string GenerateFixedUploadConditionSwitch(bool bSwith)
+        public static string GenerateFixedUploadConditionSwitch(bool bSwitch)
         {
             string strCmdType = "0112";
             string strLength = "0100";
             string strData;
 
-            if (bSwith == true)
+            if (bSwitch == true)
                 strData = "01";
             else
                 strData = "00";
@@ -722,9 +722,9 @@ namespace DotNetBarPro
         /// <summary>
         /// 定时上报工况类型
         /// </summary>
-        /// <param name="strConditonType"></param>
+        /// <param name="strConditionType"></param>
         /// <returns></returns>
-        public static string GenerateFixedUploadConditionType(string[] strConditonType)
+        public static string GenerateFixedUploadConditionType(string[] strConditionType)
         {
             // Each entry is appended as given and counted as 2 bytes, so every entry must be
             // exactly four hex digits. Three entries give a length of 6, "0600". An empty array
@@ -736,10 +736,10 @@ namespace DotNetBarPro
             string strData;
 
             strCmdType = "0412";
-            strLength = Coder.ConvertIntToHex(strConditonType.Length * 2, 2, true);
-            for (int i = 0; i < strConditonType.Length; i++)
+            strLength = Coder.ConvertIntToHex(strConditionType.Length * 2, 2, true);
+            for (int i = 0; i < strConditionType.Length; i++)
             {
-                sbData.Append(strConditonType[i]);
+                sbData.Append(strConditionType[i]);
             }
             strData = sbData.ToString();
             strResult = strCmdType + strLength + strData;
@@ -749,15 +749,15 @@ namespace DotNetBarPro
         /// <summary>
         /// 定时上报GSensor开关
         /// </summary>
-        /// <param name="bSwith"></param>
+        /// <param name="bSwitch"></param>
         /// <returns></returns>
-        public static string GenerateFixedUploadGSensorSwitch(bool bSwith)
+        public static string GenerateFixedUploadGSensorSwitch(bool bSwitch)
         {
             string strCmdType = "0113";
             string strLength = "0100";
             string strData;
 
-            if (bSwith == true)
+            if (bSwitch == true)
                 strData = "01";
             else
                 strData = "00";
@@ -795,13 +795,13 @@ namespace DotNetBarPro
         #endregion
 
         #region 中心方向盘功能
-        public static string GenerateCentOrientationSwitch(bool bSwith)
+        public static string GenerateCentOrientationSwitch(bool bSwitch)
         {
             string strCmdType = "0126";
             string strLength = "0100";
             string strData;
 
-            if (bSwith == true)
+            if (bSwitch == true)
                 strData = "01";
             else
                 strData = "00";
@@ -1126,8 +1126,8 @@ namespace DotNetBarPro
         {
             string strCmdType = "0117";
             string strLength;
-            string strData = Coder.ConverStrToUTF16(strCarNumber);
-            // The length is the byte count of the hex returned by Coder.ConverStrToUTF16, which is
+            string strData = Coder.ConvertStrToUTF16(strCarNumber);
+            // The length is the byte count of the hex returned by Coder.ConvertStrToUTF16, which is
             // half its digit count.
             strLength = Coder.ConvertIntToHex(strData.Length / 2, 2, true);
             string strResult = strCmdType + strLength + strData;
@@ -1263,11 +1263,11 @@ namespace DotNetBarPro
         /// <summary>
         /// 数据升级请求
         /// </summary>
-        /// <param name="nTotalPakcNumber">升级数据包总数</param>
+        /// <param name="nTotalPackNumber">升级数据包总数</param>
         /// <param name="nCRCNumber">CRC包数</param>
         /// <param name="strCRC">CRC数据，包含标识符</param>
         /// <returns>数据升级请求报文</returns>
-        public static string UpgradeRequest(int nTotalPakcNumber, int nCRCNumber, string[] strCRC)
+        public static string UpgradeRequest(int nTotalPackNumber, int nCRCNumber, string[] strCRC)
         {
             string strTempCmd;
             string strTempData;
@@ -1284,7 +1284,7 @@ namespace DotNetBarPro
             strTempCmd = "00000000000000000000000000000000";
             // The total and CRC packet counts are 2 bytes each, low byte first, so each stays
             // within 65535.
-            strTotalPacketNumber = Coder.ConvertIntToHex(nTotalPakcNumber, 2, true);
+            strTotalPacketNumber = Coder.ConvertIntToHex(nTotalPackNumber, 2, true);
             strCRCPacketNumber = Coder.ConvertIntToHex(nCRCNumber, 2, true);
  
             sbData.Append(strSequence);

@@ -59,7 +59,7 @@ namespace DotNetBarPro
 
 
     /// <summary>
-    /// Wraps a single SerialPort. Open starts a reader thread that raises OnRecivedData, and Write
+    /// Wraps a single SerialPort. Open starts a reader thread that raises OnReceivedData, and Write
     /// raises OnSendData after each write.
     /// </summary>
     class SSerialPort
@@ -85,11 +85,10 @@ namespace DotNetBarPro
 
         public event OnStateChangedHandler OnStateChanged;
         /// <summary>
-        /// The event name is spelled OnRecivedData and subscribers use that spelling. It is raised
-        /// on the reader thread, not the UI thread, so a form handler has to marshal to its own
-        /// thread before touching controls.
+        /// Raised on the reader thread, not the UI thread, so a form handler has to marshal to its
+        /// own thread before touching controls.
         /// </summary>
-        public event OnReceivedDataHandler OnRecivedData;
+        public event OnReceivedDataHandler OnReceivedData;
         public event OnSendDataHandler OnSendData;
 
         Thread m_DataReceiveProcThread;//声明线程对象；
@@ -174,8 +173,8 @@ namespace DotNetBarPro
                         {
                             ReadBuffer1[i] = Readbuffer[i];
                         }
-                        if (OnRecivedData != null)
-                            OnRecivedData(this, new DataReceivedEventArgs(ReadBuffer1));
+                        if (OnReceivedData != null)
+                            OnReceivedData(this, new DataReceivedEventArgs(ReadBuffer1));
                     }
                 }
                 catch (TimeoutException) { }

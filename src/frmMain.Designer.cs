@@ -270,13 +270,13 @@ namespace DotNetBarPro
             this.txtASCII = new System.Windows.Forms.RichTextBox();
             this.txtHEX = new System.Windows.Forms.RichTextBox();
             this.pbUpgrade = new System.Windows.Forms.ProgressBar();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtSendHex = new System.Windows.Forms.TextBox();
             this.txtFileName = new System.Windows.Forms.TextBox();
             this.label40 = new System.Windows.Forms.Label();
             this.label47 = new System.Windows.Forms.Label();
             this.label37 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
-            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.btnSendHex = new DevComponents.DotNetBar.ButtonX();
             this.label25 = new System.Windows.Forms.Label();
             this.btnSelectFile = new DevComponents.DotNetBar.ButtonX();
             this.btnUpgrade = new DevComponents.DotNetBar.ButtonX();
@@ -3199,13 +3199,13 @@ namespace DotNetBarPro
             this.panelEx1.Controls.Add(this.txtASCII);
             this.panelEx1.Controls.Add(this.txtHEX);
             this.panelEx1.Controls.Add(this.pbUpgrade);
-            this.panelEx1.Controls.Add(this.textBox1);
+            this.panelEx1.Controls.Add(this.txtSendHex);
             this.panelEx1.Controls.Add(this.txtFileName);
             this.panelEx1.Controls.Add(this.label40);
             this.panelEx1.Controls.Add(this.label47);
             this.panelEx1.Controls.Add(this.label37);
             this.panelEx1.Controls.Add(this.label24);
-            this.panelEx1.Controls.Add(this.buttonX1);
+            this.panelEx1.Controls.Add(this.btnSendHex);
             this.panelEx1.Controls.Add(this.label25);
             this.panelEx1.Controls.Add(this.btnSelectFile);
             this.panelEx1.Controls.Add(this.btnUpgrade);
@@ -3290,13 +3290,13 @@ namespace DotNetBarPro
             this.pbUpgrade.Size = new System.Drawing.Size(228, 23);
             this.pbUpgrade.TabIndex = 2;
             // 
-            // textBox1
+            // txtSendHex
             // 
-            this.textBox1.Font = new System.Drawing.Font("Arial", 9F);
-            this.textBox1.Location = new System.Drawing.Point(110, 75);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(228, 21);
-            this.textBox1.TabIndex = 4;
+            this.txtSendHex.Font = new System.Drawing.Font("Arial", 9F);
+            this.txtSendHex.Location = new System.Drawing.Point(110, 75);
+            this.txtSendHex.Name = "txtSendHex";
+            this.txtSendHex.Size = new System.Drawing.Size(228, 21);
+            this.txtSendHex.TabIndex = 4;
             // 
             // txtFileName
             // 
@@ -3346,16 +3346,16 @@ namespace DotNetBarPro
             this.label24.TabIndex = 106;
             this.label24.Text = "升级软件";
             // 
-            // buttonX1
+            // btnSendHex
             // 
-            this.buttonX1.ColorScheme.DockSiteBackColorGradientAngle = 0;
-            this.buttonX1.Font = new System.Drawing.Font("Arial", 9F);
-            this.buttonX1.Location = new System.Drawing.Point(344, 75);
-            this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new System.Drawing.Size(54, 23);
-            this.buttonX1.TabIndex = 5;
-            this.buttonX1.Text = "发送";
-            this.buttonX1.Click += new System.EventHandler(this.buttonX1_Click);
+            this.btnSendHex.ColorScheme.DockSiteBackColorGradientAngle = 0;
+            this.btnSendHex.Font = new System.Drawing.Font("Arial", 9F);
+            this.btnSendHex.Location = new System.Drawing.Point(344, 75);
+            this.btnSendHex.Name = "btnSendHex";
+            this.btnSendHex.Size = new System.Drawing.Size(54, 23);
+            this.btnSendHex.TabIndex = 5;
+            this.btnSendHex.Text = "发送";
+            this.btnSendHex.Click += new System.EventHandler(this.buttonX1_Click);
             // 
             // label25
             // 

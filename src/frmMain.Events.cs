@@ -814,7 +814,7 @@ namespace DotNetBarPro
                 SetLbReceiveText(e.Data.Length);
 
                 //ASCII
-                SetASCIIText(Coder.ConverBytesToString(e.Data, false));
+                SetASCIIText(Coder.ConvertBytesToString(e.Data, false));
 
                 //HEX
                 SetHEXText(Coder.ConvertBytesToHex(e.Data, false));

@@ -123,7 +123,7 @@ namespace DotNetBarPro
 			#region 疲劳驾驶
 			if(chkTiredDriving.Checked)
 			{
-				script.Append(ProtocolConstruct.GenerateAlarmTireDrive(chkBeepTiredDriving.Checked,chkEnTiredDriving.Checked,ntxtTiredDriving.Text));
+				script.Append(ProtocolConstruct.GenerateAlarmTiredDrive(chkBeepTiredDriving.Checked,chkEnTiredDriving.Checked,ntxtTiredDriving.Text));
 				nCount++;
 			}
 			#endregion

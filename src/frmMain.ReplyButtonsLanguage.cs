@@ -56,7 +56,7 @@ namespace DotNetBarPro
 				int nValue;
 				if (strId == "1001")
 				{
-					ProtocolAnalyse.AnalyseAckOverseep(strPara, out bEnable, out bBeep, out nValue);
+					ProtocolAnalyse.AnalyseAckOverSpeed(strPara, out bEnable, out bBeep, out nValue);
 					chkEnOverspeed.Checked = bEnable;
 					chkBeepOverspeed.Checked = bBeep;
 					ntxtSpeedThreshold.Text = nValue.ToString();
@@ -79,7 +79,7 @@ namespace DotNetBarPro
 				else if (strId == "1004")
 				{
 					float fValue;
-					ProtocolAnalyse.AnalyseAckRapidSeepup(strPara, out bEnable, out bBeep, out fValue);
+					ProtocolAnalyse.AnalyseAckRapidSpeedup(strPara, out bEnable, out bBeep, out fValue);
 					chkEnRapidAccelerate.Checked = bEnable;
 					chkBeepRapidAccelerate.Checked = bBeep;
 					ntxtRapidAccelerate.Text = fValue.ToString();
@@ -87,7 +87,7 @@ namespace DotNetBarPro
 				else if (strId == "1005")
 				{
 					float fValue;
-					ProtocolAnalyse.AnalyseAckRapidSeepdown(strPara, out bEnable, out bBeep, out fValue);
+					ProtocolAnalyse.AnalyseAckRapidSpeeddown(strPara, out bEnable, out bBeep, out fValue);
 					chkEnRapidSlow.Checked = bEnable;
 					chkBeepRapidSlow.Checked = bBeep;
 					ntxtRapidSlow.Text = fValue.ToString();
@@ -142,7 +142,7 @@ namespace DotNetBarPro
 				}
 				else if (strId == "100d")
 				{
-					ProtocolAnalyse.AnalyseAckTireDrive(strPara, out bEnable, out bBeep, out nValue);
+					ProtocolAnalyse.AnalyseAckTiredDrive(strPara, out bEnable, out bBeep, out nValue);
 					chkEnTiredDriving.Checked = bEnable;
 					chkBeepTiredDriving.Checked = bBeep;
 					ntxtTiredDriving.Text = nValue.ToString();
@@ -477,7 +477,7 @@ namespace DotNetBarPro
 		}
 		/// <summary>
 		/// Splits the file two ways. The pack count, using 512-byte packs, drives the progress bar.
-		/// The block count, using 32768-byte blocks, gets one CRC32 per block, and these go into
+		/// The block count, using 32768-byte blocks, gets one CRC16 per block, and these go into
 		/// the upgrade request. For a 70000-byte file that gives 137 packs (136 full, last 368
 		/// bytes) and 3 blocks (2 full, last 4464 bytes).
 		/// </summary>
@@ -524,13 +524,13 @@ namespace DotNetBarPro
 				{
 					byte[] fullBlock = new byte[32768];
 					fileStream.Read(fullBlock, 0, 32768);
-					blockCrcs[i] = GlobalVar.CRC32(fullBlock);
+					blockCrcs[i] = GlobalVar.CRC16(fullBlock);
 				}
 				else
 				{
 					byte[] lastBlock = new byte[nFileLength - (long)(i * 32768)];
 					fileStream.Read(lastBlock, 0, Convert.ToInt32(nFileLength - (long)(i * 32768)));
-					blockCrcs[i] = GlobalVar.CRC32(lastBlock);
+					blockCrcs[i] = GlobalVar.CRC16(lastBlock);
 				}
 			}
 			// The request is built before the port check. When the port is closed the work is
@@ -553,7 +553,7 @@ namespace DotNetBarPro
 		{
 			try
 			{
-				string strHex = this.textBox1.Text;
+				string strHex = this.txtSendHex.Text;
 				if (!GlobalVar.SSCom.Opened)
 				{
 					return;
@@ -664,7 +664,7 @@ namespace DotNetBarPro
 			this.tabItem1.Text = Language.Tabbar_Alarms;
 			this.tabItem2.Text = Language.Tabbar_FixedUpload;
 			this.tabItem3.Text = Language.Tabbar_Network;
-			this.tabItem5.Text = Language.Tabbar_Ohters;
+			this.tabItem5.Text = Language.Tabbar_Others;
 			this.tabItem6.Text = Language.Tabbar_UpgradeLog;
 			this.chkOverspeed.Text = Language.ParaAlarms_Speeding;
 			this.chkLowVoltage.Text = Language.ParaAlarms_LowVoltage;
@@ -742,7 +742,7 @@ namespace DotNetBarPro
 			this.chkGSensorEnable.Text = Language.ParaFixedUpload_Enable;
 			this.chkCentSwitch.Text = Language.ParaFixedUpload_Cent;
 			this.chkCentEnable.Text = Language.ParaFixedUpload_Enable;
-			this.chkSMSPassword.Text = Language.ParaNetwork_SMSMaintenainceKey;
+			this.chkSMSPassword.Text = Language.ParaNetwork_SMSMaintenanceKey;
 			this.chkSMCNumber.Text = Language.ParaNetwork_SMSCenterNumber;
 			this.label52.Text = Language.ParaNetwork_AlarmSMS;
 			this.chkSendSMEnable.Text = Language.ParaNetwork_Enable;
@@ -755,7 +755,7 @@ namespace DotNetBarPro
 			this.chkPassword.Text = Language.ParaNetwork_Password;
 			this.chkAGPSIP.Text = Language.ParaNetwork_AGPSIP;
 			this.chkAGPSPort.Text = Language.ParaNetwork_AGPSPort;
-			this.chkPhoneBook.Text = Language.ParaNetwork_MobliePhoneSetting;
+			this.chkPhoneBook.Text = Language.ParaNetwork_MobilePhoneSetting;
 			this.chkPhone1.Text = Language.ParaNetwork_Phone1;
 			this.chkPhone2.Text = Language.ParaNetwork_Phone2;
 			this.chkPhone3.Text = Language.ParaNetwork_Phone3;
@@ -774,7 +774,7 @@ namespace DotNetBarPro
 			this.chkCarNumber.Text = Language.ParaOthers_VehiclePlate;
 			this.chkDeviceID.Text = Language.ParaOthers_DeviceID;
 			this.chkUTCTime.Text = Language.ParaOthers_UTCtime;
-			this.chkSynchronous.Text = Language.ParaOthers_SychronizeUTC;
+			this.chkSynchronous.Text = Language.ParaOthers_SynchronizeUTC;
 			this.chkLanguage.Text = Language.ParaOthers_TerminalLanguage;
 			this.chkSystemVoice.Text = Language.ParaOthers_Systembeeps;
 			this.chkEnSystemVoice.Text = Language.ParaOthers_Enable;
@@ -791,7 +791,7 @@ namespace DotNetBarPro
 			this.label25.Text = Language.Upgrade_UpgradeProcess;
 			this.btnUpgrade.Text = Language.Upgrade_Upgrading;
 			this.label47.Text = Language.Upgrade_HEX;
-			this.buttonX1.Text = Language.Upgrade_Send;
+			this.btnSendHex.Text = Language.Upgrade_Send;
 			this.label37.Text = Language.Upgrade_ReceiveLog;
 			this.label40.Text = Language.Upgrade_SendLog;
 			// Each combo is cleared before it is filled, so calling this again does not duplicate
@@ -801,8 +801,8 @@ namespace DotNetBarPro
 			this.cobRegionEnable.Items.Add(Language.Cob_Enable);
 			this.cobRegionFlag.Items.Clear();
 			this.cobRegionFlag.Items.Add(Language.Cob_Entering);
-			this.cobRegionFlag.Items.Add(Language.Cob_Existing);
-			this.cobRegionFlag.Items.Add(Language.Cob_EnteringandExisting);
+			this.cobRegionFlag.Items.Add(Language.Cob_Exiting);
+			this.cobRegionFlag.Items.Add(Language.Cob_EnteringandExiting);
 			// The item order fixes the meaning of each index. AnalyseReadParameterResponse assigns
 			// device values straight to SelectedIndex, so reordering or inserting items changes
 			// how values are shown.

@@ -112,19 +112,19 @@ namespace DotNetBarPro
             clear.BeginGroup = true;
             toolBar.Items.Add(clear);
 
-            ButtonItem wordwrap = new ButtonItem("Exit", "Exit");
+            ButtonItem exit = new ButtonItem("Exit", "Exit");
 
-            wordwrap.Text = Language.Toolbar_Exit;
+            exit.Text = Language.Toolbar_Exit;
 
             //For .NET 2.0 Get icon directly from ImageList
-            wordwrap.ImageIndex = 3;
+            exit.ImageIndex = 3;
 
-            wordwrap.Category = "Standard";
-            wordwrap.Tooltip = "Exit";
-            wordwrap.ButtonStyle = eButtonStyle.ImageAndText;
-            wordwrap.ImagePosition = eImagePosition.Left;
-            wordwrap.BeginGroup = true;
-            toolBar.Items.Add(wordwrap);
+            exit.Category = "Standard";
+            exit.Tooltip = "Exit";
+            exit.ButtonStyle = eButtonStyle.ImageAndText;
+            exit.ImagePosition = eImagePosition.Left;
+            exit.BeginGroup = true;
+            toolBar.Items.Add(exit);
 
             //Set Font
             toolBar.Font = new Font("Arial", 9, FontStyle.Regular);
@@ -314,7 +314,7 @@ namespace DotNetBarPro
 			// The handlers subscribe here, after the constructor has created GlobalVar.SSCom.
 			// Subscribing before then would dereference null.
 			GlobalVar.SSCom.OnStateChanged+=new SSerialPort.OnStateChangedHandler(ComStateChange);
-            GlobalVar.SSCom.OnRecivedData += new SSerialPort.OnReceivedDataHandler(ComRecvData);
+            GlobalVar.SSCom.OnReceivedData += new SSerialPort.OnReceivedDataHandler(ComRecvData);
             GlobalVar.SSCom.OnSendData += new SSerialPort.OnSendDataHandler(ComSendData);
             // This is a static event on ProtocolAnalyse, not on the GlobalVar.pAnalyse instance,
             // so the handler stays attached for the life of the process.

@@ -519,9 +519,9 @@ namespace DotNetBarPro
 
     private System.Windows.Forms.OpenFileDialog openFileDialog;
 
-    private System.Windows.Forms.TextBox textBox1;
+    private System.Windows.Forms.TextBox txtSendHex;
 
-    private DevComponents.DotNetBar.ButtonX buttonX1;
+    private DevComponents.DotNetBar.ButtonX btnSendHex;
 
     private System.Windows.Forms.RichTextBox txtHEX;
 

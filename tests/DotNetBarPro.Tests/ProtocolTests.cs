@@ -40,8 +40,8 @@ namespace DotNetBarPro.Tests
         public void TextAndUtf16()
         {
             Assert.Equal("636d6e6574", Coder.ConvertStrToHex("cmnet"));
-            Assert.Equal("cmnet", Coder.ConverBytesToString(Coder.ConvertHexToBytes("636d6e6574"), false));
-            Assert.Equal("41004200", Coder.ConverStrToUTF16("AB"));
+            Assert.Equal("cmnet", Coder.ConvertBytesToString(Coder.ConvertHexToBytes("636d6e6574"), false));
+            Assert.Equal("41004200", Coder.ConvertStrToUTF16("AB"));
         }
     }
 
@@ -62,14 +62,14 @@ namespace DotNetBarPro.Tests
             Assert.Equal("2001", frame.Substring(50, 4));
             Assert.Equal("0201" + "01" + item, frame.Substring(54, frame.Length - 62));
             string beforeCrc = frame.Substring(0, frame.Length - 8);
-            Assert.Equal(GlobalVar.CRC32(Coder.ConvertHexToBytes(beforeCrc)), frame.Substring(frame.Length - 8, 4));
+            Assert.Equal(GlobalVar.CRC16(Coder.ConvertHexToBytes(beforeCrc)), frame.Substring(frame.Length - 8, 4));
             Assert.EndsWith("0d0a", frame);
         }
 
         [Fact]
         public void CrcIsX25LowByteFirst()
         {
-            Assert.Equal("6e90", GlobalVar.CRC32(Coder.ConvertStrToBytes("123456789")));
+            Assert.Equal("6e90", GlobalVar.CRC16(Coder.ConvertStrToBytes("123456789")));
         }
 
         [Fact]

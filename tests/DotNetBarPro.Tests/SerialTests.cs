@@ -93,11 +93,11 @@ namespace DotNetBarPro.Tests
         {
             Open();
             Get<DevComponents.DotNetBar.TabControl>("tabMain").SelectedTabIndex = 4;
-            Get<TextBox>("textBox1").Text = "a1b2c3";
-            Get<ButtonX>("buttonX1").PerformClick();
+            Get<TextBox>("txtSendHex").Text = "a1b2c3";
+            Get<ButtonX>("btnSendHex").PerformClick();
             Assert.True(Wait(() => DeviceLog.Contains("(not a frame) a1b2c3")), DeviceLog);
-            Get<TextBox>("textBox1").Text = "a1b";
-            Assert.Single(Answer(() => Get<ButtonX>("buttonX1").PerformClick()));
+            Get<TextBox>("txtSendHex").Text = "a1b";
+            Assert.Single(Answer(() => Get<ButtonX>("btnSendHex").PerformClick()));
         }
 
         [Fact]

@@ -96,8 +96,8 @@ namespace DotNetBarPro.Tests
                 Assert.Equal(data, File.ReadAllBytes(Image));
             }
             // The 70000 bytes (data now): 137 packets, the last of 368 bytes, and 3 blocks with a CRC each.
-            string crcs = GlobalVar.CRC32(data.Take(32768).ToArray()) + GlobalVar.CRC32(data.Skip(32768).Take(32768).ToArray())
-                + GlobalVar.CRC32(data.Skip(65536).ToArray());
+            string crcs = GlobalVar.CRC16(data.Take(32768).ToArray()) + GlobalVar.CRC16(data.Skip(32768).Take(32768).ToArray())
+                + GlobalVar.CRC16(data.Skip(65536).ToArray());
             Assert.Equal(new string('0', 40) + "8900" + "0300" + crcs, Received("5001").Last());
             Assert.Equal("0188007001", Packets().Last());
         }
