@@ -75,11 +75,11 @@ namespace DotNetBarPro
         {
             #region 失去焦点处理
             // Half-typed values left on leaving focus are turned into "0" before parsing.
-            if (this.Text.ToString().Trim() == "" || this.Text == "." || this.Text == "-" || this.Text == "-0" || this.Text == "-0.0" || this.Text == "-0")
+            if (this.Text.Trim() == "" || this.Text == "." || this.Text == "-" || this.Text == "-0" || this.Text == "-0.0" || this.Text == "-0")
             {
                 Text = "0";
             }
-            if (this.Text.ToString().IndexOf('.') == 0 && this.Text.Length > 1)
+            if (this.Text.IndexOf('.') == 0 && this.Text.Length > 1)
             {
                 this.Text = "0" + this.Text;
             }
@@ -182,7 +182,7 @@ namespace DotNetBarPro
                         isKeyPressBlocked = false;
                         return;
                     }
-                    int minusSignIndex = Text.ToString().IndexOf('-');
+                    int minusSignIndex = Text.IndexOf('-');
                     // Only one minus sign is allowed anywhere in the text.
                     if (minusSignIndex != -1)
                     {
@@ -216,7 +216,7 @@ namespace DotNetBarPro
                 {
                     #region 负号之前的数字输入处理
                     int caretIndex = this.SelectionStart;
-                    int intMinusIndex = this.Text.ToString().IndexOf('-');
+                    int intMinusIndex = this.Text.IndexOf('-');
                     int selectlenght = this.SelectedText.Length;
 
                     //光标位于负号之前且未选中文本时不允许输入
@@ -249,7 +249,7 @@ namespace DotNetBarPro
             // allowing a point only if the text has none yet.
             if (e.KeyValue.Equals(190) || e.KeyValue.Equals(110))
             {
-                int intDecimalIndex = this.Text.ToString().IndexOf('.');
+                int intDecimalIndex = this.Text.IndexOf('.');
                 if (intDecimalIndex == -1)
                 {
                     isKeyPressBlocked = false;

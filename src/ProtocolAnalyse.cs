@@ -957,7 +957,7 @@ namespace DotNetBarPro
         public static void AnalyseAckPhoneBook(string strData, out UserPhone[] upInfo)
         {
             int nSequence = 0;
-            nSequence = (int)strData.Length / 46;
+            nSequence = strData.Length / 46;
             upInfo = new UserPhone[nSequence];
             try
             {
@@ -1014,7 +1014,7 @@ namespace DotNetBarPro
         public static void AnalyseAckFuel(string strData, out double dFuel)
         {
 
-            dFuel = Convert.ToDouble(Coder.ConvertHexToUInt(strData, true)) / Convert.ToDouble(100); ;
+            dFuel = Convert.ToDouble(Coder.ConvertHexToUInt(strData, true)) / 100.0;
            
         }
         public static void AnalyseAckMileage(string strData, out uint nMileage)

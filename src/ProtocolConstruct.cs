@@ -1020,19 +1020,19 @@ namespace DotNetBarPro
             System.Text.StringBuilder sbData = new System.Text.StringBuilder();
 
             strCmdType = "0218";
-            strLength = System.Convert.ToString(Coder.ConvertIntToHex(upInfo.Length * 23, 2, true));
+            strLength = Coder.ConvertIntToHex(upInfo.Length * 23, 2, true);
             for (int i = 0; i < upInfo.Length; i++)
             {
                 sbData.Append(upInfo[i].nSequence.ToString("x2"));
                 sbData.Append(upInfo[i].nMode.ToString("x2"));
-                strReturn = System.Convert.ToString(Coder.ConvertStrToHex(upInfo[i].strPhoneCode));
+                strReturn = Coder.ConvertStrToHex(upInfo[i].strPhoneCode);
                 while (strReturn.Length < 42) strReturn += "0";
                 sbData.Append(strReturn);
             }
             strData = System.Convert.ToString(sbData);
             strReturn = strCmdType + strLength + strData;
 
-            return ((string)strReturn);
+            return (strReturn);
         }
         #endregion
 

@@ -728,8 +728,7 @@ namespace DotNetBarPro
                 {
                     // The close path goes through SetToolBar, which marshals to the UI thread,
                     // since a close can be raised off the UI thread.
-                    bool bOpen = false;
-                    SetToolBar(bOpen);
+                    SetToolBar(false);
                 }
                 catch
                 {

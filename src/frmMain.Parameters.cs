@@ -750,10 +750,10 @@ namespace DotNetBarPro
 			rpInfo[nSequence].nSequence = nSequence;
 			rpInfo[nSequence].nEnable = cobRegionEnable.SelectedIndex;
 			rpInfo[nSequence].nFlag = cobRegionFlag.SelectedIndex;
-			rpInfo[nSequence].nLeftLat = Convert.ToInt32(Convert.ToDouble(ntxtLeftLat.Text)*Convert.ToDouble(3600000));
-			rpInfo[nSequence].nLeftLong = Convert.ToInt32(Convert.ToDouble(ntxtLeftLong.Text)*Convert.ToDouble(3600000));
-			rpInfo[nSequence].nRightLat = Convert.ToInt32(Convert.ToDouble(ntxtRightLat.Text)*Convert.ToDouble(3600000));
-			rpInfo[nSequence].nRightLong = Convert.ToInt32(Convert.ToDouble(ntxtRightLong.Text)*Convert.ToDouble(3600000));
+			rpInfo[nSequence].nLeftLat = Convert.ToInt32(Convert.ToDouble(ntxtLeftLat.Text)*3600000.0);
+			rpInfo[nSequence].nLeftLong = Convert.ToInt32(Convert.ToDouble(ntxtLeftLong.Text)*3600000.0);
+			rpInfo[nSequence].nRightLat = Convert.ToInt32(Convert.ToDouble(ntxtRightLat.Text)*3600000.0);
+			rpInfo[nSequence].nRightLong = Convert.ToInt32(Convert.ToDouble(ntxtRightLong.Text)*3600000.0);
 		}
 
 		/// <summary>
@@ -764,10 +764,10 @@ namespace DotNetBarPro
 			byte nSequence = Convert.ToByte(cobRegionID.Text);
 			cobRegionEnable.SelectedIndex = rpInfo[nSequence].nEnable;
 			cobRegionFlag.SelectedIndex = rpInfo[nSequence].nFlag;
-			ntxtLeftLat.Text = (Convert.ToDouble(rpInfo[nSequence].nLeftLat)/Convert.ToDouble(3600000)).ToString();
-			ntxtLeftLong.Text = (Convert.ToDouble(rpInfo[nSequence].nLeftLong)/Convert.ToDouble(3600000)).ToString();
-			ntxtRightLat.Text = (Convert.ToDouble(rpInfo[nSequence].nRightLat)/Convert.ToDouble(3600000)).ToString();
-			ntxtRightLong.Text = (Convert.ToDouble(rpInfo[nSequence].nRightLong)/Convert.ToDouble(3600000)).ToString();
+			ntxtLeftLat.Text = (Convert.ToDouble(rpInfo[nSequence].nLeftLat)/3600000.0).ToString();
+			ntxtLeftLong.Text = (Convert.ToDouble(rpInfo[nSequence].nLeftLong)/3600000.0).ToString();
+			ntxtRightLat.Text = (Convert.ToDouble(rpInfo[nSequence].nRightLat)/3600000.0).ToString();
+			ntxtRightLong.Text = (Convert.ToDouble(rpInfo[nSequence].nRightLong)/3600000.0).ToString();
 		}
 	}
 }

@@ -520,7 +520,7 @@ namespace DotNetBarPro
 				// A block is full only while the file reaches its end. Only the final block can be
 				// short, and its buffer is sized to the remaining bytes so the CRC covers no
 				// padding.
-				if (nFileLength >= (long)(32768 * (i + 1)))
+				if (nFileLength >= 32768 * (i + 1))
 				{
 					byte[] fullBlock = new byte[32768];
 					fileStream.Read(fullBlock, 0, 32768);
@@ -528,8 +528,8 @@ namespace DotNetBarPro
 				}
 				else
 				{
-					byte[] lastBlock = new byte[nFileLength - (long)(i * 32768)];
-					fileStream.Read(lastBlock, 0, Convert.ToInt32(nFileLength - (long)(i * 32768)));
+					byte[] lastBlock = new byte[nFileLength - i * 32768];
+					fileStream.Read(lastBlock, 0, Convert.ToInt32(nFileLength - i * 32768));
 					blockCrcs[i] = GlobalVar.CRC16(lastBlock);
 				}
 			}
