@@ -26,23 +26,23 @@ namespace DotNetBarPro
             int i = 0;
             string strLen;	//数据段的长度
             string res = "";
-            int strLength = strBuffer.Length;
+            int nLength = strBuffer.Length;
 
             i = 0;
             // The loop only moves forward by whole bytes, so the buffer is expected to hold an
             // even number of hex characters.
-            while (i < strLength)
+            while (i < nLength)
             {
                 //协议数据从40开始
                 if (strBuffer.Substring(i , 2) == "40")
                 {
                     //数据不足31字节，一定是不完整数据
-                    if ((i + 31 * 2) > strLength)
+                    if ((i + 31 * 2) > nLength)
                     {
                         // Fewer than 31 bytes remain from here. The tail is kept as a partial
                         // frame only if it is too short to tell, or if the next byte is also "40".
                         // Otherwise the search goes on one byte later.
-                        if ((i + 2 * 2) >= strLength || strBuffer.Substring(i + 2, 2) == "40")
+                        if ((i + 2 * 2) >= nLength || strBuffer.Substring(i + 2, 2) == "40")
                         {
                             //数据段不足
                             res = "part";
@@ -85,7 +85,7 @@ namespace DotNetBarPro
                             // Example: nLen = 31 needs 62 hex characters from i. If the buffer
                             // holds fewer, the frame is still arriving, so the scan stops and
                             // nothing is dropped.
-                            if (i + nLen * 2 > strLength)
+                            if (i + nLen * 2 > nLength)
                             {
                                 //一定是包不完整
                                 res = "part";
@@ -205,16 +205,16 @@ namespace DotNetBarPro
         {
             // Works on one whole frame as returned by ResultData. The command is two bytes at byte
             // offset 25 (hex character 50).
-            string strPam;
+            string strCmd;
             //命令类型 + 数据
-            strPam = strPackage.Substring(50 , 4);
+            strCmd = strPackage.Substring(50 , 4);
             // The value runs from byte 27 and leaves out the last four bytes, which include "0d
             // 0a". Example: a 40-byte frame is 80 characters, so the value is 80 - 62 = 18
             // characters (9 bytes). A 31-byte frame gives an empty value.
             string strValue = strPackage.Substring(54 , strPackage.Length - 62);
             //Update the parameter
             if (OnUpdateParameter != null)
-                OnUpdateParameter(this, new UpdateParameterEventArgs(strPam, strValue));
+                OnUpdateParameter(this, new UpdateParameterEventArgs(strCmd, strValue));
         }
         // analyzing package 
         public static void AnalyseAckOverSpeed(string strData, out bool bEnable, out bool bBeep,out int nThreshold)

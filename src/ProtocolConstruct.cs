@@ -1239,7 +1239,6 @@ namespace DotNetBarPro
         /// </summary>
         public static string GenerateReadParameter(int nCount, string strData)
         {
-            System.Text.StringBuilder sbResult = new System.Text.StringBuilder();
             string strCmd = "2002";
             string strResult;
             // Takes the shared sequence before advancing it, wrapping after 65535.
@@ -1315,11 +1314,10 @@ namespace DotNetBarPro
             string strSequence;
             string strPackNumber;
             string strData;
-            string strReturn;
             System.Text.StringBuilder sbData = new System.Text.StringBuilder();
             string strLength;
             string strCmd = "5002";
-            string TestData;
+            string strPacketData;
 
             strSequence = "00000000";
             strPackNumber = Coder.ConvertIntToHex(nPackNumber, 2, true);
@@ -1330,9 +1328,9 @@ namespace DotNetBarPro
  
             strLength = Coder.ConvertIntToHex(byData.Length, 2, true);
             sbData.Append(strLength);
-            TestData = Coder.ConvertBytesToHex(byData, false);
-            TestData = sbData.ToString() + TestData;
-            strData = ProtocolStruct(strCmd, (TestData));
+            strPacketData = Coder.ConvertBytesToHex(byData, false);
+            strPacketData = sbData.ToString() + strPacketData;
+            strData = ProtocolStruct(strCmd, strPacketData);
 
  
             return (strData);

@@ -10,11 +10,6 @@ using System.Xml.Serialization;
 
 namespace DotNetBarPro
 {
-  using System;
-  using System.ComponentModel;
-  using System.Windows.Forms;
-  using DevComponents.DotNetBar;
-
   public partial class frmMain : DevComponents.DotNetBar.Office2007Form
   {
     #region 字段
