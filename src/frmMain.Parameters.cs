@@ -433,8 +433,7 @@ namespace DotNetBarPro
 				nCount++;
 			}
 			#endregion
-			string command = script.ToString();
-			return command;
+			return script.ToString();
 		}
 
 		/// <summary>
@@ -737,8 +736,7 @@ namespace DotNetBarPro
 				nCount++;
 			}
 			#endregion
-			string command = script.ToString();
-			return command;
+			return script.ToString();
 		}
 
 		/// <summary>
@@ -764,10 +762,10 @@ namespace DotNetBarPro
 			byte nSequence = Convert.ToByte(cobRegionID.Text);
 			cobRegionEnable.SelectedIndex = rpInfo[nSequence].nEnable;
 			cobRegionFlag.SelectedIndex = rpInfo[nSequence].nFlag;
-			ntxtLeftLat.Text = (Convert.ToDouble(rpInfo[nSequence].nLeftLat)/3600000.0).ToString();
-			ntxtLeftLong.Text = (Convert.ToDouble(rpInfo[nSequence].nLeftLong)/3600000.0).ToString();
-			ntxtRightLat.Text = (Convert.ToDouble(rpInfo[nSequence].nRightLat)/3600000.0).ToString();
-			ntxtRightLong.Text = (Convert.ToDouble(rpInfo[nSequence].nRightLong)/3600000.0).ToString();
+			ntxtLeftLat.Text = (rpInfo[nSequence].nLeftLat/3600000.0).ToString();
+			ntxtLeftLong.Text = (rpInfo[nSequence].nLeftLong/3600000.0).ToString();
+			ntxtRightLat.Text = (rpInfo[nSequence].nRightLat/3600000.0).ToString();
+			ntxtRightLong.Text = (rpInfo[nSequence].nRightLong/3600000.0).ToString();
 		}
 	}
 }

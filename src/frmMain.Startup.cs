@@ -277,19 +277,19 @@ namespace DotNetBarPro
             mainToolBar.DockSide = DevComponents.DotNetBar.eDockSide.Bottom;
             mainToolBar.DockLine = 1;
 
-            ButtonItem btnSetParamete = new ButtonItem("SetParameters", "SetParameters");
+            ButtonItem btnSetParameter = new ButtonItem("SetParameters", "SetParameters");
 
-            btnSetParamete.Text = Language.Menu_Set;
+            btnSetParameter.Text = Language.Menu_Set;
 
             //For .NET 2.0 Get icon directly from ImageList
-            btnSetParamete.ImageIndex = 4;
+            btnSetParameter.ImageIndex = 4;
 
-            btnSetParamete.Category = "Standard";
-            btnSetParamete.Tooltip = "Set Parameters";
-            btnSetParamete.ButtonStyle = eButtonStyle.ImageAndText;
-            btnSetParamete.ImagePosition = eImagePosition.Left;
-            btnSetParamete.BeginGroup = true;
-            mainToolBar.Items.Add(btnSetParamete);
+            btnSetParameter.Category = "Standard";
+            btnSetParameter.Tooltip = "Set Parameters";
+            btnSetParameter.ButtonStyle = eButtonStyle.ImageAndText;
+            btnSetParameter.ImagePosition = eImagePosition.Left;
+            btnSetParameter.BeginGroup = true;
+            mainToolBar.Items.Add(btnSetParameter);
 
             ButtonItem btnReadParameter = new ButtonItem("ReadParameters", "ReadParameters");
 
