@@ -142,8 +142,8 @@ namespace DotNetBarPro
         protected override void OnKeyDown(KeyEventArgs e)
         {
             //修复alt组合键进入编辑框的问题
-            if (e.KeyValue.Equals(18) || (e.KeyValue >= 112 && e.KeyValue <= 123) || e.KeyValue == 145 || e.KeyValue == 45
-                || e.KeyValue == 36 || e.KeyValue == 33 || e.KeyValue == 34 || e.KeyValue == 16 || e.KeyValue == 20)
+            if (e.KeyCode.Equals(Keys.Menu) || (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12) || e.KeyCode == Keys.Scroll || e.KeyCode == Keys.Insert
+                || e.KeyCode == Keys.Home || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.CapsLock)
             {
                 // These keys leave the text unchanged, and the early return skips base.OnKeyDown
                 // and Refresh.
@@ -164,14 +164,14 @@ namespace DotNetBarPro
             #endregion
 
             #region Delete、退格、方向键直接放行
-            if (e.KeyValue == 46 || e.KeyValue == 8 || e.KeyValue == 39 || e.KeyValue == 37
-                || e.KeyValue == 38 || e.KeyValue == 40 || e.KeyValue == 39)
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
+                || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right)
             {
                 isKeyPressBlocked = false;
                 return;
             }
             #endregion
-            if (e.KeyValue == 189 || e.KeyValue == 109)
+            if (e.KeyCode == Keys.OemMinus || e.KeyCode == Keys.Subtract)
             {
                 #region 负号
                 if (isNegativeEnable)
@@ -208,11 +208,11 @@ namespace DotNetBarPro
 
                 // Any Ctrl combination passes, so copy and paste work; pasted text is checked
                 // later by the timer.
-                if (((e.KeyValue >= 96 && e.KeyValue <= 105) || e.KeyValue.Equals(110) || e.Control
-                    || (e.Control && e.KeyValue.Equals(67))
-                    || (e.Control && e.KeyValue.Equals(86))
-                    || e.KeyValue == 8 || (e.KeyValue >= 48 && e.KeyValue <= 57) || e.KeyValue.Equals(8) || e.KeyValue.Equals(190)
-                    || e.KeyValue.Equals(13) || e.KeyValue.Equals(46)))
+                if (((e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) || e.KeyCode.Equals(Keys.Decimal) || e.Control
+                    || (e.Control && e.KeyCode.Equals(Keys.C))
+                    || (e.Control && e.KeyCode.Equals(Keys.V))
+                    || e.KeyCode == Keys.Back || (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) || e.KeyCode.Equals(Keys.Back) || e.KeyCode.Equals(Keys.OemPeriod)
+                    || e.KeyCode.Equals(Keys.Enter) || e.KeyCode.Equals(Keys.Delete)))
                 {
                     #region 负号之前的数字输入处理
                     int caretIndex = this.SelectionStart;
@@ -222,7 +222,7 @@ namespace DotNetBarPro
                     //光标位于负号之前且未选中文本时不允许输入
                     if (caretIndex == 0 && intMinusIndex != -1 && selectlenght == 0)
                     {
-                        if (!e.KeyValue.Equals(39) && !e.KeyValue.Equals(40))
+                        if (!e.KeyCode.Equals(Keys.Right) && !e.KeyCode.Equals(Keys.Down))
                         {
                             toolTip.Show("", this, 0);
                             toolTip.Show(Language.Content_DontInputnumber, this, 1000);
@@ -247,7 +247,7 @@ namespace DotNetBarPro
             #region 点号
             // The point keys also pass the digit branch above; this block then decides for them,
             // allowing a point only if the text has none yet.
-            if (e.KeyValue.Equals(190) || e.KeyValue.Equals(110))
+            if (e.KeyCode.Equals(Keys.OemPeriod) || e.KeyCode.Equals(Keys.Decimal))
             {
                 int intDecimalIndex = this.Text.IndexOf('.');
                 if (intDecimalIndex == -1)
