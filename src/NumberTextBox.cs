@@ -217,10 +217,10 @@ namespace DotNetBarPro
                     #region 负号之前的数字输入处理
                     int caretIndex = this.SelectionStart;
                     int intMinusIndex = this.Text.IndexOf('-');
-                    int selectlenght = this.SelectedText.Length;
+                    int selectLength = this.SelectedText.Length;
 
                     //光标位于负号之前且未选中文本时不允许输入
-                    if (caretIndex == 0 && intMinusIndex != -1 && selectlenght == 0)
+                    if (caretIndex == 0 && intMinusIndex != -1 && selectLength == 0)
                     {
                         if (!e.KeyCode.Equals(Keys.Right) && !e.KeyCode.Equals(Keys.Down))
                         {

@@ -741,11 +741,11 @@ namespace DotNetBarPro
         /// count records of 11 bytes (22 hex characters) each. Example: a count of 2 needs 4 + 44
         /// characters.
         /// </summary>
-        public static void AnalyseAckRegion(string strData,out bool bBeep,out RegionPara[] rpThreshold)
+        public static void AnalyseAckRegion(string strData,out bool bBeep,out RegionPara[] rpRegions)
         {
             int nSize = 0;
             bBeep = false;
-            rpThreshold = null;
+            rpRegions = null;
             switch (strData.Substring(0, 2))
             {
                 case "00":
@@ -760,7 +760,7 @@ namespace DotNetBarPro
             // A count of zero gives an empty array. If the count claims more records than the data
             // holds, Substring throws.
             nSize = Coder.ConvertHexToInt(strData.Substring(2, 2), false);
-            rpThreshold = new RegionPara[nSize];
+            rpRegions = new RegionPara[nSize];
             string strTemp = strData.Substring(4);
 
             for (int i = 0; i < nSize; i++)
@@ -769,13 +769,13 @@ namespace DotNetBarPro
                 // Each record is: sequence (1 byte), enable (1), flag (1), then two corners given
                 // as lat/long pairs of 2 bytes each.
                 strOne = strTemp.Substring(i * 22, 22);
-                rpThreshold[i].nSequence = Coder.ConvertHexToInt(strOne.Substring(0, 2),false);
-                rpThreshold[i].nEnable = Coder.ConvertHexToInt(strOne.Substring(2, 2), false);
-                rpThreshold[i].nFlag = Coder.ConvertHexToInt(strOne.Substring(4, 2), false);
-                rpThreshold[i].nLeftLat = Coder.ConvertHexToInt(strOne.Substring(6, 4), false);
-                rpThreshold[i].nLeftLong = Coder.ConvertHexToInt(strOne.Substring(10, 4), false);
-                rpThreshold[i].nRightLat = Coder.ConvertHexToInt(strOne.Substring(14, 4), false);
-                rpThreshold[i].nRightLong = Coder.ConvertHexToInt(strOne.Substring(18, 4), false);
+                rpRegions[i].nSequence = Coder.ConvertHexToInt(strOne.Substring(0, 2),false);
+                rpRegions[i].nEnable = Coder.ConvertHexToInt(strOne.Substring(2, 2), false);
+                rpRegions[i].nFlag = Coder.ConvertHexToInt(strOne.Substring(4, 2), false);
+                rpRegions[i].nLeftLat = Coder.ConvertHexToInt(strOne.Substring(6, 4), false);
+                rpRegions[i].nLeftLong = Coder.ConvertHexToInt(strOne.Substring(10, 4), false);
+                rpRegions[i].nRightLat = Coder.ConvertHexToInt(strOne.Substring(14, 4), false);
+                rpRegions[i].nRightLong = Coder.ConvertHexToInt(strOne.Substring(18, 4), false);
             }
         }
 
@@ -956,16 +956,16 @@ namespace DotNetBarPro
         /// </summary>
         public static void AnalyseAckPhoneBook(string strData, out UserPhone[] upInfo)
         {
-            int nSequence = 0;
-            nSequence = strData.Length / 46;
-            upInfo = new UserPhone[nSequence];
+            int nCount = 0;
+            nCount = strData.Length / 46;
+            upInfo = new UserPhone[nCount];
             try
             {
                 // If the length is not a whole number of entries, the array is still returned at
                 // full size but none of its entries are filled in.
-                if (strData.Length == nSequence * 46)
+                if (strData.Length == nCount * 46)
                 {
-                    for (int i = 0; i < nSequence; i++)
+                    for (int i = 0; i < nCount; i++)
                     {
                         upInfo[i].nSequence = Coder.ConvertHexToInt(strData.Substring(46 * i, 2), false);
                         switch (strData.Substring(46 * i + 2, 2))
