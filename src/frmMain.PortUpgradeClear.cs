@@ -218,7 +218,7 @@ namespace DotNetBarPro
                             // From then on each tick checks whether the acknowledged packet number
                             // is still advancing.
                             tOvertime.Enabled = true;
-                            nCount = 0;
+                            nStallCount = 0;
                             break;
                         //升级已完成
                         case "02":
@@ -226,7 +226,7 @@ namespace DotNetBarPro
                             // counter are cleared before the message box so no timeout fires
                             // afterwards.
                             tOvertime.Enabled = false;
-                            nCount = 0;
+                            nStallCount = 0;
                             MessageBox.Show(Language.Content_UpgradingDone, "New OBD Smart PCTool",
                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
                             break;
@@ -345,7 +345,7 @@ namespace DotNetBarPro
             if (nCurPackage + 1 == GlobalVar.nTotalPackNumber - 1)
             {
                 tOvertime.Enabled = false;
-                nCount = 0;
+                nStallCount = 0;
                 s.Close();
                 return;
             }
@@ -354,9 +354,9 @@ namespace DotNetBarPro
             {
                 // While still at packet 0 with no stall counted, nothing is resent on this tick,
                 // though the counter below still rises.
-                if (nCurPackage == 0 && nCount == 0)
+                if (nCurPackage == 0 && nStallCount == 0)
                 {
-                    nCount = 0;
+                    nStallCount = 0;
                 }
                 else
                 {
@@ -406,21 +406,21 @@ namespace DotNetBarPro
 
                     }
                 }
-                nCount++;
+                nStallCount++;
             }
             else
             {
                 // Progress was seen, so the new packet number becomes the reference and the stall
                 // count restarts.
                 nOldPackage = nCurPackage;
-                nCount = 0;
+                nStallCount = 0;
             }
             // After three ticks without progress the upgrade is abandoned. The timer stops, the
             // progress bar resets and a timeout is reported.
-            if (nCount >= 3)
+            if (nStallCount >= 3)
             {
                 tOvertime.Enabled = false;
-                nCount = 0;
+                nStallCount = 0;
                 s.Close();
                 pbUpgrade.Value = 0;
                 MessageBox.Show(Language.Content_Upgradingtimeout, "New OBD Smart PCTool",

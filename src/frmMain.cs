@@ -585,7 +585,7 @@ namespace DotNetBarPro
     private int endPos;
     private int nOldPackage;
     private int nCurPackage;
-    private int nCount;
+    private int nStallCount;
 
 
     /// <summary>
