@@ -3355,7 +3355,7 @@ namespace DotNetBarPro
             this.btnSendHex.Size = new System.Drawing.Size(54, 23);
             this.btnSendHex.TabIndex = 5;
             this.btnSendHex.Text = "发送";
-            this.btnSendHex.Click += new System.EventHandler(this.buttonX1_Click);
+            this.btnSendHex.Click += new System.EventHandler(this.btnSendHex_Click);
             // 
             // label25
             // 

@@ -549,7 +549,7 @@ namespace DotNetBarPro
 		/// Sends the text box content as raw bytes. Bad hex input surfaces as a message box rather
 		/// than an unhandled exception.
 		/// </summary>
-		private void buttonX1_Click(object sender, EventArgs e)
+		private void btnSendHex_Click(object sender, EventArgs e)
 		{
 			try
 			{
