@@ -162,13 +162,7 @@ namespace DotNetBarPro
 				{
 					if(rpInfo[i].nLeftLat !=0 || rpInfo[i].nLeftLong !=0 || rpInfo[i].nRightLat !=0 || rpInfo[i].nRightLong !=0)
 					{
-						defined[index].nSequence = rpInfo[i].nSequence;
-						defined[index].nEnable = rpInfo[i].nEnable;
-						defined[index].nFlag = rpInfo[i].nFlag;
-						defined[index].nLeftLat = rpInfo[i].nLeftLat;
-						defined[index].nLeftLong = rpInfo[i].nLeftLong;
-						defined[index].nRightLat = rpInfo[i].nRightLat;
-						defined[index].nRightLong = rpInfo[i].nRightLong;
+						defined[index] = rpInfo[i];
 						index++;
 					}
 				}
@@ -177,13 +171,7 @@ namespace DotNetBarPro
 					RegionPara[] region = new RegionPara[index];
 					for(int i=0;i<index;i++)
 					{
-						region[i].nSequence = defined[i].nSequence;
-						region[i].nEnable = defined[i].nEnable;
-						region[i].nFlag = defined[i].nFlag;
-						region[i].nLeftLat = defined[i].nLeftLat;
-						region[i].nLeftLong = defined[i].nLeftLong;
-						region[i].nRightLat = defined[i].nRightLat;
-						region[i].nRightLong = defined[i].nRightLong;
+						region[i] = defined[i];
 					}
 					script.Append(ProtocolConstruct.GenerateAlarmRegion(chkBeepRegion.Checked,region));
 					nCount++;
